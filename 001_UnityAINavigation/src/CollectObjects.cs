@@ -1,0 +1,9 @@
+namespace Unity.AI.Navigation;
+
+public enum CollectObjects
+{
+	All,
+	Volume,
+	Children,
+	MarkedWithModifier
+}

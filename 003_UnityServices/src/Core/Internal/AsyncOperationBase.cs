@@ -1,0 +1,50 @@
+#region
+
+using System;
+using UnityEngine;
+
+#endregion
+
+namespace Unity.Services.Core.Internal;
+
+public abstract class AsyncOperationBase : CustomYieldInstruction, IAsyncOperation
+{
+    public override bool keepWaiting => !IsCompleted;
+
+    public abstract bool IsCompleted { get; }
+
+    public bool IsDone
+    {
+        get => IsCompleted;
+    }
+
+    public abstract AsyncOperationStatus Status { get; }
+
+    public abstract Exception Exception { get; }
+
+    public Action<IAsyncOperation> m_CompletedCallback { get; set; }
+
+    public event Action<IAsyncOperation> Completed
+    {
+        add => m_CompletedCallback += value;
+        remove => m_CompletedCallback -= value;
+    }
+
+    protected AsyncOperationBase()
+    {
+    }
+
+    public abstract void GetResult();
+
+    public abstract AsyncOperationBase GetAwaiter();
+
+    protected void DidComplete()
+    {
+        m_CompletedCallback?.Invoke(this);
+    }
+
+    public virtual void OnCompleted(Action continuation)
+    {
+        Completed += op => continuation();
+    }
+}

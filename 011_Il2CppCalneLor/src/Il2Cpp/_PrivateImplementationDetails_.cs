@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+
+using IntPtr = System.IntPtr;
+
+namespace Il2Cpp;
+
+[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>")]
+public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
+{
+    private static readonly IntPtr NativeFieldInfoPtr__0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE;
+    private static readonly IntPtr NativeFieldInfoPtr__054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884;
+
+    /// <summary>
+    /// Constructor used by Il2CppInterop to create a wrapper for a Il2Cpp-side object.
+    /// </summary>
+    public _PrivateImplementationDetails_(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("__0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE")]
+    public unsafe static ValueTypeNPrivateSealed1 _0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE
+    {
+        get
+        {
+            ValueTypeNPrivateSealed1 ret;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE, &ret);
+            return ret;
+        }
+    }
+
+    [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("__054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884")]
+    public unsafe static ValueTypeNPrivateSealed0 _054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884
+    {
+        get
+        {
+            ValueTypeNPrivateSealed0 ret;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884, &ret);
+            return ret;
+        }
+    }
+
+    static _PrivateImplementationDetails_()
+    {
+        Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("CalneLor.EasyFeedback.dll", "", "<PrivateImplementationDetails>");
+        NativeFieldInfoPtr__0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE");
+        NativeFieldInfoPtr__054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884");
+    }
+
+    [StructLayout(LayoutKind.Explicit)]
+    [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3747")]
+    public struct ValueTypeNPrivateSealed1
+    {
+        static ValueTypeNPrivateSealed1()
+        {
+            Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=3747");
+        }
+    }
+
+    [StructLayout(LayoutKind.Explicit)]
+    [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2799")]
+    public struct ValueTypeNPrivateSealed0
+    {
+        static ValueTypeNPrivateSealed0()
+        {
+            Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2799");
+        }
+    }
+}

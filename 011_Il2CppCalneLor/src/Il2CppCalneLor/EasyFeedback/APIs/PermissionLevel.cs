@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+
+using IntPtr = System.IntPtr;
+
+namespace Il2CppCalneLor.EasyFeedback.APIs;
+
+[global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("CalneLor.EasyFeedback.dll", "CalneLor.EasyFeedback.APIs", "PermissionLevel")]
+public enum PermissionLevel : int
+{
+    org = 0,
+    @private = 1,
+    @public = 2,
+}

@@ -1,0 +1,71 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Common.Attributes;
+using System.Runtime.InteropServices;
+namespace Il2Cpp;
+[ObfuscatedName("<PrivateImplementationDetails>")]
+public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
+{
+    [StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=84")]
+    public struct ValueTypeNPrivateSealed0
+    {
+        static ValueTypeNPrivateSealed0()
+        {
+            Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr =
+                IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=84");
+        }
+    }
+
+    [StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=186")]
+    public struct ValueTypeNPrivateSealed1
+    {
+        static ValueTypeNPrivateSealed1()
+        {
+            Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr =
+                IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=186");
+        }
+    }
+
+    static _PrivateImplementationDetails_()
+    {
+        Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr =
+            IL2CPP.GetIl2CppClass("Norsaza.AtmosphericHeightFog.Runtime.dll", "", "<PrivateImplementationDetails>");
+        NativeFieldInfoPtr_BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66 =
+            IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66");
+        NativeFieldInfoPtr_BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B =
+            IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B");
+    }
+
+    public _PrivateImplementationDetails_(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66;
+
+    public unsafe static ValueTypeNPrivateSealed1 BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66
+    {
+        get
+        {
+            ValueTypeNPrivateSealed1 value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66, &value);
+            return value;
+        }
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B;
+
+    public unsafe static ValueTypeNPrivateSealed0 BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B
+    {
+        get
+        {
+            ValueTypeNPrivateSealed0 value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B, &value);
+            return value;
+        }
+    }
+}

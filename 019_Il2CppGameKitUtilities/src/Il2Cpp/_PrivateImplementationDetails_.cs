@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2Cpp;
+
+[ObfuscatedName("<PrivateImplementationDetails>")]
+public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
+{
+	[StructLayout(LayoutKind.Explicit)]
+	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2455")]
+	public struct ValueTypeNPrivateSealed0
+	{
+		static ValueTypeNPrivateSealed0()
+		{
+			Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2455");
+		}
+	}
+
+	[StructLayout(LayoutKind.Explicit)]
+	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3299")]
+	public struct ValueTypeNPrivateSealed1
+	{
+		static ValueTypeNPrivateSealed1()
+		{
+			Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=3299");
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr__9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D;
+
+	private static readonly IntPtr NativeFieldInfoPtr_D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178;
+
+	public unsafe static ValueTypeNPrivateSealed0 _9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D
+	{
+		get
+		{
+			ValueTypeNPrivateSealed0 result = default(ValueTypeNPrivateSealed0);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D, (void*)(&result));
+			return result;
+		}
+	}
+
+	public unsafe static ValueTypeNPrivateSealed1 D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178
+	{
+		get
+		{
+			ValueTypeNPrivateSealed1 result = default(ValueTypeNPrivateSealed1);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178, (void*)(&result));
+			return result;
+		}
+	}
+
+	static _PrivateImplementationDetails_()
+	{
+		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "", "<PrivateImplementationDetails>");
+		NativeFieldInfoPtr__9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D");
+		NativeFieldInfoPtr_D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178");
+	}
+
+	public _PrivateImplementationDetails_(IntPtr pointer) : base(pointer)
+	{
+	}
+}

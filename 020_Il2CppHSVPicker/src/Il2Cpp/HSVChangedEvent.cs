@@ -1,0 +1,28 @@
+namespace Il2Cpp;
+
+public class HSVChangedEvent : global::UnityEngine.Events.UnityEvent<float, float, float>
+{
+	
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	
+	static HSVChangedEvent()
+	{
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.HSVChangedEvent>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HSVPicker.dll", "", "HSVChangedEvent");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.HSVChangedEvent>.NativeClassPtr);
+		global::Il2Cpp.HSVChangedEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.HSVChangedEvent>.NativeClassPtr, 100663298);
+	}
+	
+	[global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 444561, XrefRangeEnd = 444564, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	public unsafe HSVChangedEvent() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.HSVChangedEvent>.NativeClassPtr))
+	{
+		global::System.IntPtr exception = default;
+		global::System.IntPtr* args = null;
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.HSVChangedEvent.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+	
+	public HSVChangedEvent(global::System.IntPtr pointer) : base(pointer)
+	{
+	}
+}
