@@ -13,7 +13,7 @@ IntPtr* param = null;
 #pragma warning disable CS0618
 // Resolves the override on the object's runtime class, since the stored method is abstract. Passes
 // no arguments.
-System.IntPtr RetPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetConfigAsync_Public_Abstract_Virtual_New_Task_1_SerializableProjectConfiguration_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cpp_method_info);
+System.IntPtr RetPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetConfigAsync_Public_Abstract_Virtual_New_Task_1_SerializableProjectConfiguration_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out il2cpp_method_info);
 #pragma warning restore CS0618
 // A native exception is raised here, before the return pointer is read.
 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);

@@ -78,7 +78,7 @@ namespace Unity.Services.Core.Configuration
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_get_Serializer_Internal_get_IJsonSerializer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_get_Serializer_Internal_get_IJsonSerializer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr4 = intPtr3;
                 IJsonSerializer result;
@@ -102,7 +102,7 @@ namespace Unity.Services.Core.Configuration
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)configValues);
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)serializer);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr__ctor_Public_Void_IReadOnlyDictionary_2_String_ConfigurationEntry_IJsonSerializer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr__ctor_Public_Void_IReadOnlyDictionary_2_String_ConfigurationEntry_IJsonSerializer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -115,7 +115,7 @@ namespace Unity.Services.Core.Configuration
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             ptr[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(defaultValue);
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_GetString_Public_Virtual_Final_New_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_GetString_Public_Virtual_Final_New_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -126,7 +126,7 @@ namespace Unity.Services.Core.Configuration
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             System.IntPtr intPtr = default;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_ToJson_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref intPtr);
+            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.NativeMethodInfoPtr_ToJson_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -239,7 +239,7 @@ namespace Unity.Services.Core.Configuration
             public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProjectConfiguration.__c>.NativeClassPtr))
             {
                 System.IntPtr intPtr = default;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref intPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -251,7 +251,7 @@ namespace Unity.Services.Core.Configuration
                 System.IntPtr intPtr = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 ptr[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)pair));
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_0_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_0_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -264,7 +264,7 @@ namespace Unity.Services.Core.Configuration
                 System.IntPtr intPtr = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 ptr[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)pair));
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_1_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectConfiguration.__c.NativeMethodInfoPtr__ToJson_b__10_1_Internal_String_KeyValuePair_2_String_ConfigurationEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
             }

@@ -14,7 +14,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAsync_Public_Static_Task_Action_0, IntPtr.Zero, __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAsync_Public_Static_Task_Action_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
     }
@@ -28,7 +28,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAsync_Public_Static_Task_Action_1_Object_Object_0, IntPtr.Zero, __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAsync_Public_Static_Task_Action_1_Object_Object_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
     }
@@ -46,7 +46,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PostAsync_Public_Static_Task_1_T_Func_1_T_0<T>.Pointer, IntPtr.Zero, __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PostAsync_Public_Static_Task_1_T_Func_1_T_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
     }
@@ -65,7 +65,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PostAsync_Public_Static_Task_1_T_Func_2_Object_T_Object_0<T>.Pointer, IntPtr.Zero, __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PostAsync_Public_Static_Task_1_T_Func_2_Object_T_Object_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
     }
@@ -78,7 +78,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Static_Void_Action_0, IntPtr.Zero, __args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Static_Void_Action_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -91,7 +91,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Static_Void_Action_1_Object_Object_0, IntPtr.Zero, __args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Static_Void_Action_1_Object_Object_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,7 +108,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Send_Public_Static_T_Func_1_T_0<T>.Pointer, IntPtr.Zero, __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Send_Public_Static_T_Func_1_T_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
     }
@@ -127,7 +127,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Send_Public_Static_T_Func_2_Object_T_Object_0<T>.Pointer, IntPtr.Zero, __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Send_Public_Static_T_Func_2_Object_T_Object_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
     }
@@ -164,7 +164,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** __args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_get_IsRunningOnUnityThread_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_get_IsRunningOnUnityThread_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -181,7 +181,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
     }
@@ -196,7 +196,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
     }
@@ -215,7 +215,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_1_T_Func_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_1_T_Func_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
     }
@@ -235,7 +235,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_1_T_Func_2_Object_T_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_1_T_Func_2_Object_T_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
     }
@@ -249,7 +249,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -263,7 +263,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_Void_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_Void_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -281,7 +281,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_T_Func_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_T_Func_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
     }
@@ -301,7 +301,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_T_Func_2_Object_T_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_T_Func_2_Object_T_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
     }
@@ -313,7 +313,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe UnityThreadUtilsInternal() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityThreadUtilsInternal>.NativeClassPtr)) {
         IntPtr exc = default;
         void** __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -23,7 +23,7 @@ public unsafe abstract partial class X86 : Il2CppSystem.Object
             IntPtr num = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = (IntPtr)ptr;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr2, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr2, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -33,7 +33,7 @@ public unsafe abstract partial class X86 : Il2CppSystem.Object
         public static v128 setzero_ps() {
             IntPtr num = default;
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -43,7 +43,7 @@ public unsafe abstract partial class X86 : Il2CppSystem.Object
             IntPtr num = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = (IntPtr)mem_addr;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -53,7 +53,7 @@ public unsafe abstract partial class X86 : Il2CppSystem.Object
             IntPtr num = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = (IntPtr)mem_addr;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -157,7 +157,7 @@ public class ExtendedFlycam : MonoBehaviour
 		void* intPtr = default(void*);
 		// Start takes no arguments, so the argument array stays null. Any native exception is
 		// written into zero rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(ExtendedFlycam.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ExtendedFlycam.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 		// This turns a native exception reported through zero into a managed throw. Without it the
 		// failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -170,7 +170,7 @@ public class ExtendedFlycam : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void* intPtr = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(ExtendedFlycam.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ExtendedFlycam.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -181,7 +181,7 @@ public class ExtendedFlycam : MonoBehaviour
 	{
 		IntPtr zero = IntPtr.Zero;
 		void* intPtr = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(ExtendedFlycam.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ExtendedFlycam.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

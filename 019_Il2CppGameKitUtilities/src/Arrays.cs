@@ -83,7 +83,7 @@ public static class Arrays
 		};
 		// A static call, so the instance pointer is zero; the pointer used is the one cached for
 		// this T.
-		System.IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FastReferenceRemove_Public_Static_Boolean_List_1_T_Object_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref exc);
+		System.IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FastReferenceRemove_Public_Static_Boolean_List_1_T_Object_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed and is unboxed to read the bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value2);
@@ -96,7 +96,7 @@ public static class Arrays
 		nint exc = default(nint);
 		// Shuffles the native array in place; nothing is returned.
 		System.IntPtr* ptr = stackalloc System.IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(array) };
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Shuffle_Public_Static_Void_Il2CppArrayBase_1_T_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Shuffle_Public_Static_Void_Il2CppArrayBase_1_T_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -107,7 +107,7 @@ public static class Arrays
 		nint exc = default(nint);
 		// The native list is reordered in place, so managed wrappers over it see the new order.
 		System.IntPtr* ptr = stackalloc System.IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(lst) };
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

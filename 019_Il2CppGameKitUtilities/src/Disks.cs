@@ -30,7 +30,7 @@ public abstract class Disks : Il2CppSystem.Object
 		// The managed path is copied into a native string for the call.
 		System.IntPtr* ptr = stackalloc System.IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(path) };
 		// A static call, so the instance pointer is zero.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FormatPlatformPath_Public_Static_String_String_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FormatPlatformPath_Public_Static_String_String_0, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result is converted back into a managed string before returning.
 		return IL2CPP.Il2CppStringToManaged(result);

@@ -27,7 +27,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr exc = default;
             // GetHighestValue is generic, so its method handle is looked up per T. IntPtr.Zero as
             // the instance and a null argument list make this a static call with no parameters.
-            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetHighestValue_Public_Static_Int32_0<T>.Pointer, IntPtr.Zero, (void**)null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetHighestValue_Public_Static_Int32_0<T>.Pointer, IntPtr.Zero, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the int boxed, so it is unboxed and read as four bytes.
             return *(int*)(IL2CPP.il2cpp_object_unbox(ret));

@@ -36,7 +36,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr exc = default;
             // Random01 takes no parameters, so the argument list is null and the instance is
             // IntPtr.Zero.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random01_Public_Static_Single_0, IntPtr.Zero, (void**)null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random01_Public_Static_Single_0, IntPtr.Zero, (void**)null, out exc);
             // A native exception arrives through exc and is rethrown here as a managed exception,
             // before the boxed result is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);

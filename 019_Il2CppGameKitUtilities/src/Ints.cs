@@ -56,7 +56,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr* args = stackalloc IntPtr[1];
             // The single argument slot holds the array's native pointer.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValuesMatch_Public_Static_Boolean_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValuesMatch_Public_Static_Boolean_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
         }

@@ -25,7 +25,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(lg);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EntriesPerWidth_Public_Static_Int32_GridLayoutGroup_0, IntPtr.Zero, (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EntriesPerWidth_Public_Static_Int32_GridLayoutGroup_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native int result comes back boxed and is unboxed here.
             return *(int*)(IL2CPP.il2cpp_object_unbox(ret));

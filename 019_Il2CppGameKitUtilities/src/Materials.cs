@@ -25,7 +25,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(material);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColor_Public_Static_Color_Material_0, IntPtr.Zero, (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColor_Public_Static_Color_Material_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Color is a struct of four floats, so it comes back boxed and is copied straight out
             // of the box.

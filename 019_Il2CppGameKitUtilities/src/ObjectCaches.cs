@@ -41,7 +41,7 @@ namespace Il2CppGameKit.Utilities
         {
             IntPtr ex = default;
             // Static call, so there is no instance and no argument array.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Retrieve_Public_Static_T_0, IntPtr.Zero, (void**)null, ref ex);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Retrieve_Public_Static_T_0, IntPtr.Zero, (void**)null, out ex);
             // Throws before the return pointer is used, since it means nothing when the native
             // side threw.
             Il2CppException.RaiseExceptionIfNecessary(ex);

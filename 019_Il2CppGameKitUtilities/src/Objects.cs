@@ -24,7 +24,7 @@ namespace Il2CppGameKit.Utilities
             var ptr = stackalloc IntPtr[(int)1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)gameObject);
             var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDestroyed_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr,
-                ref ex);
+                out ex);
             // Checked before unboxing, since the return value means nothing if the call threw.
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native bool comes back boxed, so it is unboxed and read directly.

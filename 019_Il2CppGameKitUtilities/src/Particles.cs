@@ -46,7 +46,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr ex = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(systems);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReturnLongestCycle_Public_Static_Single_Il2CppReferenceArray_1_ParticleSystem_0, IntPtr.Zero, (void**)ptr, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReturnLongestCycle_Public_Static_Single_Il2CppReferenceArray_1_ParticleSystem_0, IntPtr.Zero, (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

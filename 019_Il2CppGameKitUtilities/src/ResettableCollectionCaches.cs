@@ -36,7 +36,7 @@ namespace Il2CppGameKit.Utilities
         public unsafe static global::Il2CppSystem.Collections.Generic.Dictionary<T1, T2> RetrieveDictionary()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveDictionary_Public_Static_Dictionary_2_T1_T2_0, IntPtr.Zero, (void**)null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveDictionary_Public_Static_Dictionary_2_T1_T2_0, IntPtr.Zero, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __result0__ = ret;
             global::Il2CppSystem.Collections.Generic.Dictionary<T1, T2> __result1__;
@@ -57,7 +57,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Store_Public_Static_Void_Dictionary_2_T1_T2_0, IntPtr.Zero, (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Store_Public_Static_Void_Dictionary_2_T1_T2_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -48,7 +48,7 @@ public unsafe abstract class ResettableObjectCaches<T> : Il2CppSystem.Object
 
 		// Static method, so no instance pointer and no arguments. A native exception is rethrown
 		// next, before the result is read.
-		var ___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Retrieve_Public_Static_T_0, (nint)0, (void**)null, ref __exception);
+		var ___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Retrieve_Public_Static_T_0, (nint)0, (void**)null, out __exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 

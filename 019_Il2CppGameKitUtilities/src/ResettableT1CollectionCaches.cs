@@ -52,7 +52,7 @@ public unsafe abstract class ResettableT1CollectionCaches<T1, T2> : Il2CppSystem
 		nint __exception = default;
 
 		// Static method, so there is no instance pointer and no argument array.
-		var ___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveDictionary_Public_Static_Dictionary_2_T1_T2_0, (nint)0, (void**)null, ref __exception);
+		var ___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveDictionary_Public_Static_Dictionary_2_T1_T2_0, (nint)0, (void**)null, out __exception);
 
 		// Rethrows a native exception before the returned pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -76,7 +76,7 @@ public unsafe abstract class ResettableT1CollectionCaches<T1, T2> : Il2CppSystem
 		// this call.
 		__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Store_Public_Static_Void_Dictionary_2_T1_T2_0, (nint)0, (void**)__args, ref __exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Store_Public_Static_Void_Dictionary_2_T1_T2_0, (nint)0, (void**)__args, out __exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}

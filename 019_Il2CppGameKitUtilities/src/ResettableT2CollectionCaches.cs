@@ -50,7 +50,7 @@ public unsafe abstract class ResettableT2CollectionCaches<T1, T2> : Il2CppSystem
 		nint __exception = default;
 
 		// No instance pointer and no arguments, since the method is static.
-		var ___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveDictionary_Public_Static_Dictionary_2_T1_T2_0, (nint)0, (void**)null, ref __exception);
+		var ___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveDictionary_Public_Static_Dictionary_2_T1_T2_0, (nint)0, (void**)null, out __exception);
 
 		// Turns a native exception into a managed throw before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -74,7 +74,7 @@ public unsafe abstract class ResettableT2CollectionCaches<T1, T2> : Il2CppSystem
 		// this call.
 		__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Store_Public_Static_Void_Dictionary_2_T1_T2_0, (nint)0, (void**)__args, ref __exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Store_Public_Static_Void_Dictionary_2_T1_T2_0, (nint)0, (void**)__args, out __exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}

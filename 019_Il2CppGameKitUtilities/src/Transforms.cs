@@ -43,7 +43,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(src);
             *(IntPtr*)((nuint)(nint)ptr + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parent);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParentAndKeepTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)ptr, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParentAndKeepTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -54,7 +54,7 @@ namespace Il2CppGameKit.Utilities
             IntPtr ex = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScale_Public_Static_Vector3_Transform_0, IntPtr.Zero, (void**)ptr, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScale_Public_Static_Vector3_Transform_0, IntPtr.Zero, (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

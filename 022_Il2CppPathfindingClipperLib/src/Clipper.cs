@@ -19,7 +19,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -31,7 +31,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeScanbeamList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeScanbeamList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -43,7 +43,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -58,7 +58,7 @@ namespace Il2CppPathfinding.ClipperLib {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReverseSolution_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReverseSolution_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
             }
@@ -72,7 +72,7 @@ namespace Il2CppPathfinding.ClipperLib {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StrictlySimple_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StrictlySimple_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
             }
@@ -86,7 +86,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(outRec);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixHoleLinkage_Internal_Void_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixHoleLinkage_Internal_Void_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -376,7 +376,7 @@ namespace Il2CppPathfinding.ClipperLib {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSquare_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSquare_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return;
             }
@@ -388,7 +388,7 @@ namespace Il2CppPathfinding.ClipperLib {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoRound_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoRound_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return;
             }
@@ -1097,7 +1097,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polys);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReversePaths_Public_Static_Void_List_1_List_1_IntPoint_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReversePaths_Public_Static_Void_List_1_List_1_IntPoint_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1109,7 +1109,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(poly);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Orientation_Public_Static_Boolean_List_1_IntPoint_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Orientation_Public_Static_Boolean_List_1_IntPoint_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1121,7 +1121,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(pts);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PointCount_Private_Int32_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PointCount_Private_Int32_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1134,7 +1134,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polyg);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildResult_Private_Void_List_1_List_1_IntPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildResult_Private_Void_List_1_List_1_IntPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1147,7 +1147,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polytree);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildResult2_Private_Void_PolyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildResult2_Private_Void_PolyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1160,7 +1160,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(outRec);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupOutPolygon_Private_Void_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupOutPolygon_Private_Void_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1174,7 +1174,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(OldOutRec);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(NewOutRec);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupFirstLefts1_Private_Void_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupFirstLefts1_Private_Void_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1188,7 +1188,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(OldOutRec);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(NewOutRec);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupFirstLefts2_Private_Void_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupFirstLefts2_Private_Void_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1200,7 +1200,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinCommonEdges_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinCommonEdges_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1212,7 +1212,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(outrec);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateOutPtIdxs_Private_Void_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateOutPtIdxs_Private_Void_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1224,7 +1224,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSimplePolygons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoSimplePolygons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1236,7 +1236,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(poly);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Area_Public_Static_Double_List_1_IntPoint_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Area_Public_Static_Double_List_1_IntPoint_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(double*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1249,7 +1249,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(outRec);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Area_Private_Double_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Area_Private_Double_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(double*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1261,7 +1261,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polys);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReversePolygons_Public_Static_Void_List_1_List_1_IntPoint_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReversePolygons_Public_Static_Void_List_1_List_1_IntPoint_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1274,7 +1274,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polytree);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(polys);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PolyTreeToPolygons_Public_Static_Void_PolyTree_List_1_List_1_IntPoint_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PolyTreeToPolygons_Public_Static_Void_PolyTree_List_1_List_1_IntPoint_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1286,7 +1286,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polytree);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PolyTreeToPaths_Public_Static_List_1_List_1_IntPoint_PolyTree_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PolyTreeToPaths_Public_Static_List_1_List_1_IntPoint_PolyTree_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPointer = returnValue;
             return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<Il2CppPathfinding.ClipperLib.IntPoint>>>(objectPointer);
@@ -1299,7 +1299,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polytree);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPathsFromPolyTree_Public_Static_List_1_List_1_IntPoint_PolyTree_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPathsFromPolyTree_Public_Static_List_1_List_1_IntPoint_PolyTree_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPointer = returnValue;
             return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<Il2CppPathfinding.ClipperLib.IntPoint>>>(objectPointer);
@@ -1312,7 +1312,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(polytree);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClosedPathsFromPolyTree_Public_Static_List_1_List_1_IntPoint_PolyTree_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClosedPathsFromPolyTree_Public_Static_List_1_List_1_IntPoint_PolyTree_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPointer = returnValue;
             return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<Il2CppPathfinding.ClipperLib.IntPoint>>>(objectPointer);
@@ -1325,7 +1325,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(poly);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ReversePaths_m__0_Private_Static_Void_List_1_IntPoint_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ReversePaths_m__0_Private_Static_Void_List_1_IntPoint_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1337,7 +1337,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(poly);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ReversePolygons_m__1_Private_Static_Void_List_1_IntPoint_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ReversePolygons_m__1_Private_Static_Void_List_1_IntPoint_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1349,7 +1349,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(edge2);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapSides_Private_Static_Void_TEdge_TEdge_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapSides_Private_Static_Void_TEdge_TEdge_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1361,7 +1361,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(edge2);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapPolyIndexes_Private_Static_Void_TEdge_TEdge_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapPolyIndexes_Private_Static_Void_TEdge_TEdge_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1374,7 +1374,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteFromAEL_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteFromAEL_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1387,7 +1387,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteFromSEL_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteFromSEL_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1399,7 +1399,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMinima_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMinima_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1412,7 +1412,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaximaPair_Private_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaximaPair_Private_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPointer = returnValue;
             return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppPathfinding.ClipperLib.TEdge>(objectPointer);
@@ -1425,7 +1425,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(inode);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EdgesAdjacent_Private_Boolean_IntersectNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EdgesAdjacent_Private_Boolean_IntersectNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1437,7 +1437,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupIntersectionOrder_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixupIntersectionOrder_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1449,7 +1449,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessIntersectList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessIntersectList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1463,7 +1463,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(int1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(int2);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapIntersectNodes_Private_Void_IntersectNode_IntersectNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapIntersectNodes_Private_Void_IntersectNode_IntersectNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1475,7 +1475,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeIntersectNodes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeIntersectNodes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1488,7 +1488,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoMaxima_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoMaxima_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1500,7 +1500,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1512,7 +1512,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopScanbeam_Private_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopScanbeam_Private_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(long*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1524,7 +1524,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeAllPolyPts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeAllPolyPts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1537,7 +1537,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(pp);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeOutPts_Private_Void_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeOutPts_Private_Void_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1551,7 +1551,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(startEdge);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertEdgeIntoAEL_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertEdgeIntoAEL_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1565,7 +1565,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(e2);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_E2InsertsBeforeE1_Private_Boolean_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_E2InsertsBeforeE1_Private_Boolean_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1577,7 +1577,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEvenOddFillType_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEvenOddFillType_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1589,7 +1589,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEvenOddAltFillType_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEvenOddAltFillType_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1602,7 +1602,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsContributing_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsContributing_Private_Boolean_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1615,7 +1615,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWindingCount_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWindingCount_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1628,7 +1628,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEdgeToSEL_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEdgeToSEL_Private_Void_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1640,7 +1640,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyAELToSEL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyAELToSEL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1654,7 +1654,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(edge2);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapPositionsInAEL_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapPositionsInAEL_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1668,7 +1668,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(edge1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(edge2);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapPositionsInSEL_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapPositionsInSEL_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1680,7 +1680,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOutRec_Private_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOutRec_Private_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPointer = returnValue;
             return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppPathfinding.ClipperLib.OutRec>(objectPointer);
@@ -1695,7 +1695,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(outRec);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHoleState_Private_Void_TEdge_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHoleState_Private_Void_TEdge_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1709,7 +1709,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(btmPt1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(btmPt2);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstIsBottomPt_Private_Boolean_OutPt_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstIsBottomPt_Private_Boolean_OutPt_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1722,7 +1722,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(pp);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBottomPt_Private_OutPt_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBottomPt_Private_OutPt_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPointer = returnValue;
             return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppPathfinding.ClipperLib.OutPt>(objectPointer);
@@ -1737,7 +1737,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(outRec1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(outRec2);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLowermostRec_Private_OutRec_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLowermostRec_Private_OutRec_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPointer = returnValue;
             return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppPathfinding.ClipperLib.OutRec>(objectPointer);
@@ -1751,7 +1751,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(outRec1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(outRec2);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Param1RightOfParam2_Private_Boolean_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Param1RightOfParam2_Private_Boolean_OutRec_OutRec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -1765,7 +1765,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(e1);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(e2);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendPolygon_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendPolygon_Private_Void_TEdge_TEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -1778,7 +1778,7 @@ namespace Il2CppPathfinding.ClipperLib {
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(pp);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReversePolyPtLinks_Private_Void_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReversePolyPtLinks_Private_Void_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }

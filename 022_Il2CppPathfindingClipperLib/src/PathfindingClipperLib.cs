@@ -44,7 +44,7 @@ public class ClipperException : Il2CppSystem.Exception
     IntPtr exc = IntPtr.Zero;
     IntPtr* ptrs = stackalloc IntPtr[1];
     *ptrs = IL2CPP.ManagedStringToIl2Cpp(description);
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ClipperException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptrs, ref exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ClipperException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptrs, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

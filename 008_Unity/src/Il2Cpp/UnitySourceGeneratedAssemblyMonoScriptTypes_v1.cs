@@ -22,7 +22,7 @@ public unsafe class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyste
     public static UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData Get()
     {
         System.IntPtr __exc = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, ref __exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, out __exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
         return new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData(__result);
     }
@@ -32,7 +32,7 @@ public unsafe class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyste
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         System.IntPtr __exc = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 

@@ -42,7 +42,7 @@ public sealed class ButtonAttribute : Il2CppSystem.Attribute
 		nint intPtr = default(nint);
 		nint* intPtr2 = (nint*)0;
 		// The constructor takes no arguments, so a null argument array is passed.
-		nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// The runtime reports a native exception through intPtr instead of throwing, and this
 		// turns it into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -57,7 +57,7 @@ public sealed class ButtonAttribute : Il2CppSystem.Attribute
 		// parameter.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -69,7 +69,7 @@ public sealed class ButtonAttribute : Il2CppSystem.Attribute
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			nint* intPtr2 = (nint*)0;
-			nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr_get_Mode_Public_get_ButtonMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr_get_Mode_Public_get_ButtonMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns the enum boxed, so it is unboxed and read in place.
 			return *(ButtonMode*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -84,7 +84,7 @@ public sealed class ButtonAttribute : Il2CppSystem.Attribute
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			nint* intPtr2 = (nint*)0;
-			nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr_get_Spacing_Public_get_ButtonSpacing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr_get_Spacing_Public_get_ButtonSpacing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ButtonSpacing*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -99,7 +99,7 @@ public sealed class ButtonAttribute : Il2CppSystem.Attribute
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			nint* intPtr2 = (nint*)0;
-			nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr_get_Expanded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr_get_Expanded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}

@@ -16,7 +16,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 		public unsafe ListStack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListStack<GameObject>>.NativeClassPtr))
 		{
 			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -53,7 +53,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -67,7 +67,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_get_Entries_Public_get_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_get_Entries_Public_get_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(intPtr3);
@@ -80,7 +80,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 				IntPtr intPtr = default;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_set_Entries_Private_set_Void_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_set_Entries_Private_set_Void_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -93,7 +93,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_get_EntriesAddedTimes_Public_get_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_get_EntriesAddedTimes_Public_get_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(intPtr3);
@@ -106,7 +106,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 				IntPtr intPtr = default;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_set_EntriesAddedTimes_Private_set_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_set_EntriesAddedTimes_Private_set_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -117,7 +117,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_Pop_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_Pop_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.PointerToValueGeneric<GameObject>(intPtr2, false, true);
 		}
@@ -128,7 +128,7 @@ namespace Il2CppGameKit.Utilities.ObjectPooling
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ListStack<GameObject>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

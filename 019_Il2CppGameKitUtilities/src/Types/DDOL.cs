@@ -35,7 +35,7 @@ namespace Il2CppGameKit.Utilities.Types
                 IntPtr exception = default(IntPtr);
                 void** args = null;
                 // Static call, so the target object is IntPtr.Zero and there are no arguments.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DDOL.NativeMethodInfoPtr_get_Instance_Public_Static_get_DDOL_0, IntPtr.Zero, args, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DDOL.NativeMethodInfoPtr_get_Instance_Public_Static_get_DDOL_0, IntPtr.Zero, args, out exception);
                 // Rethrows a native exception in managed code instead of letting a failed call
                 // fall through to the pointer check.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +53,7 @@ namespace Il2CppGameKit.Utilities.Types
         {
             IntPtr exception = default(IntPtr);
             void** args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DDOL.NativeMethodInfoPtr_GetDDOL_Public_Static_DDOL_0, IntPtr.Zero, args, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DDOL.NativeMethodInfoPtr_GetDDOL_Public_Static_DDOL_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             if (ptr == IntPtr.Zero)
             {
@@ -67,7 +67,7 @@ namespace Il2CppGameKit.Utilities.Types
         {
             IntPtr exception = default(IntPtr);
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(DDOL.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(DDOL.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public DDOL(IntPtr pointer)

@@ -35,7 +35,7 @@ public class SceneAttribute : PropertyAttribute
         void** arguments = null;
         // A null argument list matches the parameterless native constructor. Nothing is returned,
         // so the result is ignored.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object)this), (void**) arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object)this), (void**) arguments, out exception);
         // Rethrows any native exception in managed code so a failed native constructor does not go
         // unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);

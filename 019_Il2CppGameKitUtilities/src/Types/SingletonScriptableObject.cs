@@ -48,7 +48,7 @@ public class SingletonScriptableObject<T> : ScriptableObject where T : Scriptabl
             void** arguments = null;
             // The native getter is static, so a zero instance pointer is passed instead of an
             // object.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, default(IntPtr), arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, default(IntPtr), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             T val;
             val = IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -65,7 +65,7 @@ public class SingletonScriptableObject<T> : ScriptableObject where T : Scriptabl
         void** arguments = null;
         // The base constructor has already allocated the native object; this runs the native
         // constructor body on it.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

@@ -21,7 +21,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : global::Il2CppSyst
 	{
 		global::System.IntPtr exception = default;
 		global::System.IntPtr* args = null;
-		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, (global::System.IntPtr)0, (void**)args, ref exception);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, (global::System.IntPtr)0, (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new global::Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData(result);
 	}
@@ -32,7 +32,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : global::Il2CppSyst
 	{
 		global::System.IntPtr exception = default;
 		global::System.IntPtr* args = null;
-		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	

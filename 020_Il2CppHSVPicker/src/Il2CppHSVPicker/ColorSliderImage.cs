@@ -61,7 +61,7 @@ namespace Il2CppHSVPicker
             // object behind it.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rectTransform_Private_get_RectTransform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rectTransform_Private_get_RectTransform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             // A native exception arrives through the out pointer and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -80,7 +80,7 @@ namespace Il2CppHSVPicker
             IntPtr ___exception_ptr = default;
             // Each lifecycle method invokes the native method of the same name with no arguments;
             // calling one by hand runs that native logic again outside Unity's own call order.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -90,7 +90,7 @@ namespace Il2CppHSVPicker
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___exception_ptr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -100,7 +100,7 @@ namespace Il2CppHSVPicker
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___exception_ptr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -110,7 +110,7 @@ namespace Il2CppHSVPicker
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___exception_ptr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -122,7 +122,7 @@ namespace Il2CppHSVPicker
             IntPtr ___exception_ptr = default;
             // Texture regeneration happens entirely in native code; no arguments are passed and
             // nothing is returned.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegenerateTexture_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegenerateTexture_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -135,7 +135,7 @@ namespace Il2CppHSVPicker
         public unsafe ColorSliderImage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColorSliderImage>.NativeClassPtr))
         {
             IntPtr ___exception_ptr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
         // Constructor

@@ -71,7 +71,7 @@ namespace Il2CppHSVPickerExamples
             IntPtr ret = IntPtr.Zero;
             // Start takes no arguments, so the argument array is null. A native exception comes
             // back through ret instead of unwinding.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             // Rethrows a non-zero ret as a managed exception. Without this line, native failures
             // would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -83,7 +83,7 @@ namespace Il2CppHSVPickerExamples
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -92,7 +92,7 @@ namespace Il2CppHSVPickerExamples
         public unsafe ColorPickerTester() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ColorPickerTester>.NativeClassPtr))
         {
             IntPtr ret = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

@@ -68,7 +68,7 @@ namespace Il2CppHSVPickerExamples
             IntPtr ret = IntPtr.Zero;
             // Update takes no arguments, so the argument array is null. Any native exception lands
             // in ret.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             // Without this check, a failure in native Update would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
@@ -79,7 +79,7 @@ namespace Il2CppHSVPickerExamples
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -88,7 +88,7 @@ namespace Il2CppHSVPickerExamples
         public unsafe TiltWindow() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TiltWindow>.NativeClassPtr))
         {
             IntPtr ret = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

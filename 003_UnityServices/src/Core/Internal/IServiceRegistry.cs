@@ -35,7 +35,7 @@ namespace Unity.Services.Core.Internal
             // Looks up the method on the object's runtime class, because this wrapper can stand
             // for any implementing type. The call therefore reaches that type's implementation.
             var VirtualInvokeData = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetService_Public_Abstract_Virtual_New_T_0<T>.Pointer);
-            var ____result = IL2CPP.il2cpp_runtime_invoke(VirtualInvokeData, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___arguments, ref ___exception);
+            var ____result = IL2CPP.il2cpp_runtime_invoke(VirtualInvokeData, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___arguments, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // Converts the returned pointer into T, unboxing value types and wrapping reference
             // types.

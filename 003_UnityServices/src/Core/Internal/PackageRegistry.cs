@@ -64,7 +64,7 @@ namespace Unity.Services.Core.Internal
                 var ___exception = IntPtr.Zero;
                 // The getter takes no arguments, so no argument array is built.
                 void** ___arguments = null;
-                var ___returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tree_Public_Virtual_Final_New_get_DependencyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___arguments, ref ___exception);
+                var ___returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tree_Public_Virtual_Final_New_get_DependencyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___arguments, out ___exception);
                 // A native exception is rethrown here as a managed one, so a failed call never
                 // returns a value.
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -82,7 +82,7 @@ namespace Unity.Services.Core.Internal
                 // Only the instance is checked for null, not the value. Assigning null reaches the
                 // native setter as a zero pointer.
                 ___arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Tree_Public_Virtual_Final_New_set_Void_DependencyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___arguments, ref ___exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Tree_Public_Virtual_Final_New_set_Void_DependencyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___arguments, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
             }
         }
@@ -99,7 +99,7 @@ namespace Unity.Services.Core.Internal
             var ___exception = IntPtr.Zero;
             IntPtr* ___arguments = stackalloc IntPtr[1];
             ___arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(tree);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DependencyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___arguments, ref ___exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DependencyTree_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___arguments, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
         

@@ -49,7 +49,7 @@ namespace Unity.Services.Vivox.Internal
             // The stored pointer refers to the abstract interface slot. It is resolved against the
             // object's runtime class here so the call reaches the concrete implementation.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTokenAsync_Public_Abstract_Virtual_New_Task_1_String_String_Nullable_1_TimeSpan_String_String_String_String_String_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception becomes a managed one here, so the result below is only read
             // after a call that did not throw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,7 +86,7 @@ namespace Unity.Services.Qos.Internal
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(regions);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSortedQosResultsAsync_Public_Abstract_Virtual_New_Task_1_IList_1_QosResult_String_IList_1_String_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Collections.Generic.IList<QosResult>>>(result);
         }
@@ -149,7 +149,7 @@ namespace Unity.Services.Authentication.Internal
                 IntPtr exception = IntPtr.Zero;
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AccessToken_Public_Abstract_Virtual_New_get_String_0);
                 // This getter takes no arguments, so a null argument array is passed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero string pointer converts to null, so callers must handle a missing token.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -184,7 +184,7 @@ namespace Unity.Services.Authentication.Internal
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_AccessTokenChanged_Public_Abstract_Virtual_New_add_Void_Action_1_String_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -199,7 +199,7 @@ namespace Unity.Services.Authentication.Internal
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_AccessTokenChanged_Public_Abstract_Virtual_New_rem_Void_Action_1_String_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -226,7 +226,7 @@ namespace Unity.Services.Authentication.Internal
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EnvironmentId_Public_Abstract_Virtual_New_get_String_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero string pointer converts to null when no environment id is available.
                 return IL2CPP.Il2CppStringToManaged(result);

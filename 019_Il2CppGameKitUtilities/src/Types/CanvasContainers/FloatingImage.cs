@@ -24,7 +24,7 @@ public class FloatingImage : FloatingContainer
         ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sizeOverride));
         // The method is looked up on the object's runtime class, so a native subclass override of
         // SetSprite runs instead of this one.
-        global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameKit.Utilities.Types.CanvasContainers.FloatingImage.NativeMethodInfoPtr_SetSprite_Public_Virtual_New_Void_Sprite_Nullable_1_Vector3_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameKit.Utilities.Types.CanvasContainers.FloatingImage.NativeMethodInfoPtr_SetSprite_Public_Virtual_New_Void_Sprite_Nullable_1_Vector3_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // A native exception is rethrown here as a managed one.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -37,7 +37,7 @@ public class FloatingImage : FloatingContainer
         global::System.IntPtr intPtr = default(global::System.IntPtr);
         global::System.IntPtr* param = null;
         // The native constructor takes no arguments, so the argument array is null.
-        global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameKit.Utilities.Types.CanvasContainers.FloatingImage.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+        global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameKit.Utilities.Types.CanvasContainers.FloatingImage.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

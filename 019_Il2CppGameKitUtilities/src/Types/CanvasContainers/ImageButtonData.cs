@@ -22,7 +22,7 @@ public class ImageButtonData : ButtonData
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr_get_DisplayImage_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr_get_DisplayImage_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			if (num == IntPtr.Zero)
 			{
@@ -38,7 +38,7 @@ public class ImageButtonData : ButtonData
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr_set_DisplayImage_Protected_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr_set_DisplayImage_Protected_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -54,7 +54,7 @@ public class ImageButtonData : ButtonData
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(text);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[3] = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr_Initialize_Public_Void_Sprite_String_PressedDelegate_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr_Initialize_Public_Void_Sprite_String_PressedDelegate_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -65,7 +65,7 @@ public class ImageButtonData : ButtonData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = IntPtr.Zero;
 		IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ImageButtonData.NativeMethodInfoPtr_ResetState_Public_Virtual_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -75,7 +75,7 @@ public class ImageButtonData : ButtonData
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImageButtonData>.NativeClassPtr))
 	{
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ImageButtonData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -33,7 +33,7 @@ public class OptionMenuButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(OptionMenuButton.NativeMethodInfoPtr_get_ButtonData_Public_get_ButtonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(OptionMenuButton.NativeMethodInfoPtr_get_ButtonData_Public_get_ButtonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			if (num == IntPtr.Zero)
 			{
@@ -49,7 +49,7 @@ public class OptionMenuButton : MonoBehaviour
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(OptionMenuButton.NativeMethodInfoPtr_set_ButtonData_Protected_set_Void_ButtonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(OptionMenuButton.NativeMethodInfoPtr_set_ButtonData_Protected_set_Void_ButtonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -62,7 +62,7 @@ public class OptionMenuButton : MonoBehaviour
 		IntPtr il2CppException = IntPtr.Zero;
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(buttonData);
 		IntPtr* ptr = &value;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OptionMenuButton.NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_ButtonData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OptionMenuButton.NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_ButtonData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 	}
 
@@ -72,7 +72,7 @@ public class OptionMenuButton : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptionMenuButton>.NativeClassPtr))
 	{
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(OptionMenuButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(OptionMenuButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -27,7 +27,7 @@ public class OptionMenuImageButton : OptionMenuButton
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(buttonData);
 		IntPtr intPtr4 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OptionMenuImageButton.NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_ImageButtonData_0);
-		IL2CPP.il2cpp_runtime_invoke(intPtr4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(intPtr4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -37,7 +37,7 @@ public class OptionMenuImageButton : OptionMenuButton
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptionMenuImageButton>.NativeClassPtr))
 	{
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(OptionMenuImageButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(OptionMenuImageButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -52,7 +52,7 @@ public class ResizableContainer : FloatingContainer
     public unsafe ResizableContainer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResizableContainer>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

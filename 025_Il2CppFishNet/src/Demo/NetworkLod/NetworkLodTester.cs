@@ -17,7 +17,7 @@ namespace Il2CppFishNet.Demo.NetworkLod
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
+            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 390692, XrefRangeEnd = 390701, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -25,14 +25,14 @@ namespace Il2CppFishNet.Demo.NetworkLod
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
+            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 390701, XrefRangeEnd = 390702, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe NetworkLodTester() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkLodTester>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
         [CallerCount(0)]
@@ -40,21 +40,21 @@ namespace Il2CppFishNet.Demo.NetworkLod
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_NetworkInitialize___Early_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
+            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_NetworkInitialize___Early_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
         }
         [CallerCount(0)]
         public override void NetworkInitialize__Late()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_NetworkInitialize__Late_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
+            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_NetworkInitialize__Late_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
         }
         [CallerCount(0)]
         public override void NetworkInitializeIfDisabled()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_NetworkInitializeIfDisabled_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
+            unsafe { IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_NetworkInitializeIfDisabled_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 390702, XrefRangeEnd = 390714, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -62,7 +62,7 @@ namespace Il2CppFishNet.Demo.NetworkLod
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            unsafe { IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_UserLogic_FishNet_Demo_NetworkLod_NetworkLodTester_FishNet_Demos_dll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
+            unsafe { IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_UserLogic_FishNet_Demo_NetworkLod_NetworkLodTester_FishNet_Demos_dll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out exc); if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc); }
         }
 
         public NetworkLodTester(IntPtr pointer) : base(pointer) {}

@@ -59,7 +59,7 @@ public class PasswordAuthenticator : HostAuthenticator
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_add_OnAuthenticationResult_Public_Virtual_add_Void_Action_2_NetworkConnection_Boolean_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out returnPtr);
         Il2CppException.RaiseExceptionIfNecessary(returnPtr);
     }
 
@@ -74,7 +74,7 @@ public class PasswordAuthenticator : HostAuthenticator
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_remove_OnAuthenticationResult_Public_Virtual_rem_Void_Action_2_NetworkConnection_Boolean_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out returnPtr);
         Il2CppException.RaiseExceptionIfNecessary(returnPtr);
     }
 
@@ -88,7 +88,7 @@ public class PasswordAuthenticator : HostAuthenticator
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_InitializeOnce_Public_Virtual_Void_NetworkManager_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref returnPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out returnPtr);
         Il2CppException.RaiseExceptionIfNecessary(returnPtr);
     }
 
@@ -101,7 +101,7 @@ public class PasswordAuthenticator : HostAuthenticator
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(conn);
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pb));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPasswordBroadcast_Private_Void_NetworkConnection_PasswordBroadcast_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPasswordBroadcast_Private_Void_NetworkConnection_PasswordBroadcast_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -110,7 +110,7 @@ public class PasswordAuthenticator : HostAuthenticator
     {
         IntPtr ptr = IntPtr.Zero;
         IntPtr* value = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -17,7 +17,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* param = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCamera_Public_get_PlayerCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCamera_Public_get_PlayerCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
             nint intPtr = result;
@@ -40,7 +40,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
             System.IntPtr exc = default;
             nint* param = stackalloc nint[1];
             *param = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerCamera_Private_set_Void_PlayerCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerCamera_Private_set_Void_PlayerCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -51,7 +51,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStartClient_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStartClient_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -61,7 +61,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -71,7 +71,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveAim_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveAim_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -81,7 +81,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -90,7 +90,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
     {
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -99,7 +99,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitialize___Early_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitialize___Early_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -108,7 +108,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitialize__Late_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitialize__Late_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -117,7 +117,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitializeIfDisabled_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitializeIfDisabled_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -126,7 +126,7 @@ public class Aim : Il2CppFishNet.Object.NetworkBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         System.IntPtr* param = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public Aim(System.IntPtr pointer) : base(pointer)

@@ -29,7 +29,7 @@ namespace Il2CppFishNet.Example.ColliderRollbacks
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -41,7 +41,7 @@ namespace Il2CppFishNet.Example.ColliderRollbacks
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

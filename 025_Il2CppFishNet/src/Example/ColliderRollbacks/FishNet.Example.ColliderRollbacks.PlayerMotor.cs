@@ -51,7 +51,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_OnStartClient_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_OnStartClient_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 
@@ -62,7 +62,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerMotor.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerMotor.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 
@@ -73,7 +73,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerMotor.NativeMethodInfoPtr_Move_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerMotor.NativeMethodInfoPtr_Move_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 
@@ -83,7 +83,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
     {
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerMotor.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerMotor.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 
@@ -93,7 +93,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_NetworkInitialize___Early_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_NetworkInitialize___Early_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 
@@ -103,7 +103,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_NetworkInitialize__Late_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_NetworkInitialize__Late_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 
@@ -113,7 +113,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_NetworkInitializeIfDisabled_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_NetworkInitializeIfDisabled_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 
@@ -123,7 +123,7 @@ public class PlayerMotor : Il2CppFishNet.Object.NetworkBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr VALUE_ARRAY_EXCEPTION = default;
         System.IntPtr* NativeMethodInfo_ARRAY = (System.IntPtr*)null;
-        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, ref VALUE_ARRAY_EXCEPTION);
+        System.IntPtr RETURN_VALUE = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerMotor.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeMethodInfo_ARRAY, out VALUE_ARRAY_EXCEPTION);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
     }
 

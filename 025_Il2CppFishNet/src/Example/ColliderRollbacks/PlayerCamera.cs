@@ -23,7 +23,7 @@ public class PlayerCamera : MonoBehaviour
     {
         IntPtr zero = IntPtr.Zero;
         IntPtr* value = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

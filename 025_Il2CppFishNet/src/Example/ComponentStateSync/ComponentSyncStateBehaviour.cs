@@ -48,7 +48,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -60,7 +60,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -72,7 +72,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -85,7 +85,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitialize___Early_Public_Virtual_Void_0);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -98,7 +98,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitialize__Late_Public_Virtual_Void_0);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -111,7 +111,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NetworkInitializeIfDisabled_Public_Virtual_Void_0);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(method, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -123,7 +123,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_UserLogic_FishNet_Example_ComponentStateSync_ComponentSyncStateBehaviour_FishNet_Demos_dll_Private_Void_0, instance, (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_UserLogic_FishNet_Example_ComponentStateSync_ComponentSyncStateBehaviour_FishNet_Demos_dll_Private_Void_0, instance, (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -29,7 +29,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
         public unsafe void Start()
         {
             global::System.IntPtr __exc = global::System.IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -38,7 +38,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
         public unsafe AMonoScript() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AMonoScript>.NativeClassPtr))
         {
             global::System.IntPtr __exc = global::System.IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
     }

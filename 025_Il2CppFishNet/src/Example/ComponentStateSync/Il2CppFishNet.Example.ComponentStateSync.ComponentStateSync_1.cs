@@ -66,7 +66,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             get
             {
                 global::System.IntPtr __exc = global::System.IntPtr.Zero;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(__result) != 0;
             }
@@ -79,7 +79,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             get
             {
                 global::System.IntPtr __exc = global::System.IntPtr.Zero;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Component_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Component_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return IL2CPP.PointerToValueGeneric<T>(__result, false, true);
             }
@@ -93,7 +93,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             global::System.IntPtr __exc = global::System.IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnChange_Public_add_Void_StateChanged_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnChange_Public_add_Void_StateChanged_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -105,7 +105,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             global::System.IntPtr __exc = global::System.IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnChange_Public_rem_Void_StateChanged_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnChange_Public_rem_Void_StateChanged_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -114,7 +114,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
         public unsafe bool GetState()
         {
             global::System.IntPtr __exc = global::System.IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             return *(byte*)IL2CPP.il2cpp_object_unbox(__result) != 0;
         }
@@ -128,7 +128,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
             global::System.IntPtr __method = IL2CPP.il2cpp_object_get_virtual_method(__self, NativeMethodInfoPtr_WriteFull_Public_Virtual_Void_PooledWriter_0);
-            IL2CPP.il2cpp_runtime_invoke(__method, __self, __args, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(__method, __self, __args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -137,7 +137,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
         public virtual unsafe global::Il2CppSystem.Object GetSerializedType()
         {
             global::System.IntPtr __exc = global::System.IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSerializedType_Public_Virtual_Final_New_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSerializedType_Public_Virtual_Final_New_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             var __cache0 = __result;
             return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__cache0);
@@ -148,7 +148,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
         public unsafe ComponentStateSync() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComponentStateSync<T>>.NativeClassPtr))
         {
             global::System.IntPtr __exc = global::System.IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -211,7 +211,7 @@ namespace Il2CppFishNet.Example.ComponentStateSync
                 global::System.IntPtr __exc = global::System.IntPtr.Zero;
                 void** __args = stackalloc void*[1];
                 __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
             

@@ -57,7 +57,7 @@ namespace Il2CppFishNet.Serializing.Generated
         {
             IntPtr exception = default;
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeOnce_Private_Static_Void_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeOnce_Private_Static_Void_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -69,7 +69,7 @@ namespace Il2CppFishNet.Serializing.Generated
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_Authenticating_HostPasswordBroadcastFishNet_Serializing_Generateds_Public_Static_HostPasswordBroadcast_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_Authenticating_HostPasswordBroadcastFishNet_Serializing_Generateds_Public_Static_HostPasswordBroadcast_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return new Il2CppFishNet.Example.Authenticating.HostPasswordBroadcast(intPtr);
@@ -83,7 +83,7 @@ namespace Il2CppFishNet.Serializing.Generated
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_Authenticating_PasswordBroadcastFishNet_Serializing_Generateds_Public_Static_PasswordBroadcast_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_Authenticating_PasswordBroadcastFishNet_Serializing_Generateds_Public_Static_PasswordBroadcast_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return new Il2CppFishNet.Example.Authenticating.PasswordBroadcast(intPtr);
@@ -97,7 +97,7 @@ namespace Il2CppFishNet.Serializing.Generated
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_Authenticating_ResponseBroadcastFishNet_Serializing_Generateds_Public_Static_ResponseBroadcast_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_Authenticating_ResponseBroadcastFishNet_Serializing_Generateds_Public_Static_ResponseBroadcast_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return *(Il2CppFishNet.Example.Authenticating.ResponseBroadcast*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -111,7 +111,7 @@ namespace Il2CppFishNet.Serializing.Generated
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_MoveData_Reader_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_MoveData_Reader_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return *(Il2CppFishNet.Example.Prediction.Rigidbodies.RigidbodyPrediction.MoveData*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -125,7 +125,7 @@ namespace Il2CppFishNet.Serializing.Generated
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Il2CppStructArray_1_MoveData_Reader_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Il2CppStructArray_1_MoveData_Reader_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Il2CppFishNet.Example.Prediction.Rigidbodies.RigidbodyPrediction.MoveData>>(intPtr);
@@ -139,7 +139,7 @@ namespace Il2CppFishNet.Serializing.Generated
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_ReconcileData_Reader_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_ReconcileData_Reader_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return *(Il2CppFishNet.Example.Prediction.Rigidbodies.RigidbodyPrediction.ReconcileData*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -153,7 +153,7 @@ namespace Il2CppFishNet.Serializing.Generated
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_CustomSyncObject_StructyFishNet_Serializing_Generateds_Public_Static_Structy_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read___FishNet_Example_CustomSyncObject_StructyFishNet_Serializing_Generateds_Public_Static_Structy_Reader_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return new Il2CppFishNet.Example.CustomSyncObject.Structy(intPtr);

@@ -43,7 +43,7 @@ namespace Il2CppFishNet.Serializing.Generated
         {
             IntPtr exception = default;
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeOnce_Private_Static_Void_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeOnce_Private_Static_Void_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -56,7 +56,7 @@ namespace Il2CppFishNet.Serializing.Generated
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
             *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write___FishNet_Example_Authenticating_HostPasswordBroadcastFishNet_Serializing_Generated_Public_Static_Void_Writer_HostPasswordBroadcast_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write___FishNet_Example_Authenticating_HostPasswordBroadcastFishNet_Serializing_Generated_Public_Static_Void_Writer_HostPasswordBroadcast_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -69,7 +69,7 @@ namespace Il2CppFishNet.Serializing.Generated
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
             *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write___FishNet_Example_Authenticating_PasswordBroadcastFishNet_Serializing_Generated_Public_Static_Void_Writer_PasswordBroadcast_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write___FishNet_Example_Authenticating_PasswordBroadcastFishNet_Serializing_Generated_Public_Static_Void_Writer_PasswordBroadcast_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -82,7 +82,7 @@ namespace Il2CppFishNet.Serializing.Generated
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Void_Writer_Il2CppStructArray_1_MoveData_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Void_Writer_Il2CppStructArray_1_MoveData_PDM_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -95,7 +95,7 @@ namespace Il2CppFishNet.Serializing.Generated
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
             *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write___FishNet_Example_CustomSyncObject_StructyFishNet_Serializing_Generated_Public_Static_Void_Writer_Structy_0, IntPtr.Zero, (void**)(IntPtr)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write___FishNet_Example_CustomSyncObject_StructyFishNet_Serializing_Generated_Public_Static_Void_Writer_Structy_0, IntPtr.Zero, (void**)(IntPtr)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -34,7 +34,7 @@ public abstract class GeneratedComparers___Internal : Il2CppSystem.Object
     public static unsafe void InitializeOnce()
     {
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeOnce_Private_Static_Void_0, (IntPtr)0, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeOnce_Private_Static_Void_0, (IntPtr)0, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

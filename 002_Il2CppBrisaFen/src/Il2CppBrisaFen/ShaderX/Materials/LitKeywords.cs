@@ -201,7 +201,7 @@ public class LitKeywords : Il2CppSystem.Object
         // The runtime fills this with a native exception pointer if the constructor throws, and
         // leaves it zero otherwise.
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows a native constructor exception as a managed one, so a failed construction never
         // returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -154,7 +154,7 @@ public class LitProperties : Il2CppSystem.Object
         // No argument array is passed because the native constructor takes no parameters. The
         // NotNull conversion requires this wrapper to already hold a native object, which the
         // chained constructor has just provided.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Turns a native exception into a managed one. By this point the native object has already
         // been allocated, so a throw here happens after allocation but before construction
         // completes.

@@ -33,7 +33,7 @@ public sealed unsafe class PreserveDependencyAttribute : Il2CppSystem.Attribute
         if (memberSignature != null)
             __0[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(memberSignature);
         System.IntPtr __exc = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, ref __exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, out __exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -47,7 +47,7 @@ public sealed unsafe class PreserveDependencyAttribute : Il2CppSystem.Attribute
         if (typeName != null)
             __0[1] = (void*) IL2CPP.ManagedStringToIl2Cpp(typeName);
         System.IntPtr __exc = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, ref __exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, out __exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -63,7 +63,7 @@ public sealed unsafe class PreserveDependencyAttribute : Il2CppSystem.Attribute
         if (assembly != null)
             __0[2] = (void*) IL2CPP.ManagedStringToIl2Cpp(assembly);
         System.IntPtr __exc = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, ref __exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, out __exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -79,7 +79,7 @@ public sealed unsafe class PreserveDependencyAttribute : Il2CppSystem.Attribute
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             return IL2CPP.Il2CppStringToManaged(___ret);
         }
@@ -93,7 +93,7 @@ public sealed unsafe class PreserveDependencyAttribute : Il2CppSystem.Attribute
             if (value != null)
                 __0[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
             System.IntPtr __exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __0, out __exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
     }

@@ -33,7 +33,7 @@ namespace Unity.Services.Core
 			IntPtr exc = default;
 			void** ptr = stackalloc void*[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

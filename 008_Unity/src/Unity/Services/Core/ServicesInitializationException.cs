@@ -37,7 +37,7 @@ namespace Unity.Services.Core
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ServicesInitializationException>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -49,7 +49,7 @@ namespace Unity.Services.Core
 			IntPtr exc = default;
 			void** ptr = stackalloc void*[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -62,7 +62,7 @@ namespace Unity.Services.Core
 			void** ptr = stackalloc void*[2];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(innerException);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

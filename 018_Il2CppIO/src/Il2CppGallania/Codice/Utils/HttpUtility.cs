@@ -44,7 +44,7 @@ namespace Il2CppGallania.Codice.Utils
         private static unsafe nint Invoke(nint method, nint instance, void** arguments)
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

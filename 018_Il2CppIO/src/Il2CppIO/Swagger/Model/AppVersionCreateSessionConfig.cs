@@ -61,7 +61,7 @@ namespace Il2CppIO.Swagger.Model
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				void** ptr = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Kind_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Kind_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -73,7 +73,7 @@ namespace Il2CppIO.Swagger.Model
 				nint* args = stackalloc nint[1];
 				*args = IL2CPP.ManagedStringToIl2Cpp(value);
 				void** ptr = (void**)args;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Kind_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Kind_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -85,7 +85,7 @@ namespace Il2CppIO.Swagger.Model
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				void** ptr = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sockets_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sockets_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.Nullable<int>(result);
 			}
@@ -97,7 +97,7 @@ namespace Il2CppIO.Swagger.Model
 				nint* args = stackalloc nint[1];
 				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 				void** ptr = (void**)args;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sockets_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sockets_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -109,7 +109,7 @@ namespace Il2CppIO.Swagger.Model
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				void** ptr = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Autodeploy_Public_get_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Autodeploy_Public_get_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.Nullable<bool>(result);
 			}
@@ -121,7 +121,7 @@ namespace Il2CppIO.Swagger.Model
 				nint* args = stackalloc nint[1];
 				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 				void** ptr = (void**)args;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Autodeploy_Public_set_Void_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Autodeploy_Public_set_Void_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -133,7 +133,7 @@ namespace Il2CppIO.Swagger.Model
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				void** ptr = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmptyTtl_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmptyTtl_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.Nullable<int>(result);
 			}
@@ -145,7 +145,7 @@ namespace Il2CppIO.Swagger.Model
 				nint* args = stackalloc nint[1];
 				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 				void** ptr = (void**)args;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EmptyTtl_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EmptyTtl_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -157,7 +157,7 @@ namespace Il2CppIO.Swagger.Model
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				void** ptr = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionMaxDuration_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionMaxDuration_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.Nullable<int>(result);
 			}
@@ -169,7 +169,7 @@ namespace Il2CppIO.Swagger.Model
 				nint* args = stackalloc nint[1];
 				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 				void** ptr = (void**)args;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SessionMaxDuration_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SessionMaxDuration_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -179,7 +179,7 @@ namespace Il2CppIO.Swagger.Model
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** ptr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -189,7 +189,7 @@ namespace Il2CppIO.Swagger.Model
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** ptr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJson_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJson_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -199,7 +199,7 @@ namespace Il2CppIO.Swagger.Model
 		{
 			nint exception = default;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		public AppVersionCreateSessionConfig(nint pointer)

@@ -45,7 +45,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_RegistryUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_RegistryUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -57,7 +57,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_RegistryUrl_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_RegistryUrl_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -82,7 +82,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_Project_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_Project_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -94,7 +94,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_Project_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_Project_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -119,7 +119,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_Username_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_Username_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -131,7 +131,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_Username_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_Username_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -156,7 +156,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_Token_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_get_Token_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -168,7 +168,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_Token_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr_set_Token_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -190,7 +190,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 		public unsafe GetRegistryCredentialsResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetRegistryCredentialsResult>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(GetRegistryCredentialsResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -48,7 +48,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetYourPublicIpResult.NativeMethodInfoPtr_get_PublicIp_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetYourPublicIpResult.NativeMethodInfoPtr_get_PublicIp_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -60,7 +60,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(GetYourPublicIpResult.NativeMethodInfoPtr_set_PublicIp_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GetYourPublicIpResult.NativeMethodInfoPtr_set_PublicIp_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -70,7 +70,7 @@ namespace Il2CppGallania.Editor.Api.Models.Results
 		public unsafe GetYourPublicIpResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetYourPublicIpResult>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(GetYourPublicIpResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(GetYourPublicIpResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
