@@ -36,6 +36,20 @@ namespace Il2CppFishNet.Serializing.Generated
         
         private static readonly IntPtr NativeMethodInfoPtr_Write___FishNet_Example_CustomSyncObject_StructyFishNet_Serializing_Generated_Public_Static_Void_Writer_Structy_0;
         
+        static GeneratedWriters___Internal()
+        {
+            IntPtr c = IL2CPP.GetIl2CppClass("FishNet.Demos.dll", "FishNet.Serializing.Generated", "GeneratedWriters___Internal");
+            IL2CPP.il2cpp_runtime_class_init(c);
+            NativeMethodInfoPtr_InitializeOnce_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(c, false, "InitializeOnce", "System.Void");
+            NativeMethodInfoPtr_Write___FishNet_Example_Authenticating_HostPasswordBroadcastFishNet_Serializing_Generated_Public_Static_Void_Writer_HostPasswordBroadcast_0 = IL2CPP.GetIl2CppMethod(c, false, "Write___FishNet_Example_Authenticating_HostPasswordBroadcastFishNet_Serializing_Generated", "System.Void", "FishNet.Serializing.Writer", "FishNet.Example.Authenticating.HostPasswordBroadcast");
+            NativeMethodInfoPtr_Write___FishNet_Example_Authenticating_PasswordBroadcastFishNet_Serializing_Generated_Public_Static_Void_Writer_PasswordBroadcast_0 = IL2CPP.GetIl2CppMethod(c, false, "Write___FishNet_Example_Authenticating_PasswordBroadcastFishNet_Serializing_Generated", "System.Void", "FishNet.Serializing.Writer", "FishNet.Example.Authenticating.PasswordBroadcast");
+            NativeMethodInfoPtr_Write___FishNet_Example_Authenticating_ResponseBroadcastFishNet_Serializing_Generated_Public_Static_Void_Writer_ResponseBroadcast_0 = IL2CPP.GetIl2CppMethod(c, false, "Write___FishNet_Example_Authenticating_ResponseBroadcastFishNet_Serializing_Generated", "System.Void", "FishNet.Serializing.Writer", "FishNet.Example.Authenticating.ResponseBroadcast");
+            NativeMethodInfoPtr_Method_Public_Static_Void_Writer_MoveData_PDM_0 = IL2CPP.GetIl2CppMethod(c, false, "Write___FishNet_Example_Prediction_Rigidbodies_RigidbodyPrediction/MoveDataFishNet_Serializing_Generated", "System.Void", "FishNet.Serializing.Writer", "FishNet.Example.Prediction.Rigidbodies.RigidbodyPrediction/MoveData");
+            NativeMethodInfoPtr_Method_Public_Static_Void_Writer_Il2CppStructArray_1_MoveData_PDM_0 = IL2CPP.GetIl2CppMethod(c, false, "Write___FishNet_Example_Prediction_Rigidbodies_RigidbodyPrediction/MoveData[]FishNet_Serializing_Generated", "System.Void", "FishNet.Serializing.Writer", "FishNet.Example.Prediction.Rigidbodies.RigidbodyPrediction/MoveData[]");
+            NativeMethodInfoPtr_Method_Public_Static_Void_Writer_ReconcileData_PDM_0 = IL2CPP.GetIl2CppMethod(c, false, "Write___FishNet_Example_Prediction_Rigidbodies_RigidbodyPrediction/ReconcileDataFishNet_Serializing_Generated", "System.Void", "FishNet.Serializing.Writer", "FishNet.Example.Prediction.Rigidbodies.RigidbodyPrediction/ReconcileData");
+            NativeMethodInfoPtr_Write___FishNet_Example_CustomSyncObject_StructyFishNet_Serializing_Generated_Public_Static_Void_Writer_Structy_0 = IL2CPP.GetIl2CppMethod(c, false, "Write___FishNet_Example_CustomSyncObject_StructyFishNet_Serializing_Generated", "System.Void", "FishNet.Serializing.Writer", "FishNet.Example.CustomSyncObject.Structy");
+        }
+        
         // System.Void FishNet.Serializing.Generated.GeneratedWriters___Internal::InitializeOnce()
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392394, XrefRangeEnd = 392485, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

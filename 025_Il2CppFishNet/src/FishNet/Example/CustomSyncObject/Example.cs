@@ -1,4 +1,4 @@
-using FishNet.Object;
+using Il2CppFishNet.Object;
 using UnityEngine;
 
 namespace FishNet.Example.CustomSyncObject
