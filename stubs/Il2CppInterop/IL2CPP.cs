@@ -38,6 +38,12 @@ public static unsafe class IL2CPP
     /// <summary>When set, the next invoke reports this pointer as a native exception.</summary>
     public static IntPtr PendingException;
 
+    /// <summary>Plays the native side of a call: the example or a test reads the arguments it knows and
+    /// returns a result. Left unset, an invoke returns zero.</summary>
+    public delegate IntPtr NativeSide(string method, IntPtr obj, void** args);
+
+    public static NativeSide OnInvoke;
+
     static IntPtr Handle(string key)
     {
         lock (Gate)
@@ -112,7 +118,7 @@ public static unsafe class IL2CPP
             exc = PendingException;
             PendingException = IntPtr.Zero;
         }
-        return IntPtr.Zero;
+        return OnInvoke?.Invoke(NameOf(method), obj, param) ?? IntPtr.Zero;
     }
 
     public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
