@@ -9,6 +9,7 @@ public static partial class Program
     public static void Main()
     {
         RunBrisaFen();
+        RunBurst();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>

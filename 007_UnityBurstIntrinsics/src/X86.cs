@@ -453,5 +453,9 @@ public unsafe abstract partial class X86 : Il2CppSystem.Object
         static IntPtr NativeMethodInfoPtr_storeu_si128_Public_Static_Void_ptr_Void_v128_0;
         
         static IntPtr NativeMethodInfoPtr_clflush_Public_Static_Void_ptr_Void_0;
+
+        public Sse2(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }
