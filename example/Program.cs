@@ -8,6 +8,8 @@ public static partial class Program
 {
     public static void Main()
     {
+        RunBrisaFen();
+        RunBurst();
         RunFishNet();
     }
 
