@@ -1,4 +1,5 @@
 // FishNet demos and examples (025): the hash grid spawner, the custom sync object, and the demo/example proxies.
+using System;
 using System.Linq;
 using Client;
 using FishNet.Example.CustomSyncObject;
@@ -23,7 +24,7 @@ namespace Example;
 
 public static partial class Program
 {
-    internal static void RunFishNet()
+    internal static unsafe void RunFishNet()
     {
         // Hash grid: the server spawns the static prefab on a 20 x 20 grid, in the spawner's scene.
         var manager = new NetworkManager();
@@ -61,7 +62,7 @@ public static partial class Program
         walker.Awake();
         walker.OnStartServer();
         walker.Update();
-        Report("additive scenes", $"scenes {string.Join(", ", prewarmer._scenes)}; waypoint {new Waypoint { WaypointIndex = 4 }.WaypointIndex}");
+        Report("additive scenes", $"scenes {prewarmer._scenes[0]}, {prewarmer._scenes[1]}; waypoint {new Waypoint { WaypointIndex = 4 }.WaypointIndex}");
 
         var lod = new NetworkLodTester { _count = 100 };
         lod.Awake();
@@ -108,7 +109,12 @@ public static partial class Program
         GeneratedWriters___Internal.InitializeOnce();
         writer.Write___FishNet_Example_Authenticating_PasswordBroadcastFishNet_Serializing_Generated(new PasswordBroadcast { Password = "pass" });
         GeneratedReaders___Internal.InitializeOnce();
+        // The native reader reads a passed response off the wire.
+        var sent = new ResponseBroadcast { Passed = true };
+        var boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResponseBroadcast>.NativeClassPtr, (IntPtr)(&sent));
+        IL2CPP.OnInvoke = (method, self, args) => boxed;
         var response = GeneratedReaders___Internal.Read___FishNet_Example_Authenticating_ResponseBroadcastFishNet_Serializing_Generateds(reader);
+        IL2CPP.OnInvoke = null;
         GeneratedComparers___Internal.InitializeOnce();
         Report("generated serializers", $"response passed {response.Passed}");
     }
