@@ -16,5 +16,9 @@ namespace Il2CppGallania
         //     API Endpoint for the production environment.
         //     These servers are publicly accessible.
         Console,
+        //
+        // Summary:
+        //     API Endpoint for the development environment (the managed API's default).
+        Dev,
     }
 }

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Gallania.Editor.Api.Models.Requests;
 using Gallania.Editor.Api.Models.Results;
+using Il2CppGallania;
 using Newtonsoft.Json;
 
 namespace Gallania.Editor.Api
