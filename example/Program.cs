@@ -10,6 +10,7 @@ public static partial class Program
     {
         RunBrisaFen();
         RunBurst();
+        RunDeployments();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>
