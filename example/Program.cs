@@ -10,6 +10,7 @@ public static partial class Program
     {
         RunBrisaFen();
         RunBurst();
+        RunDeployments();
         RunFishNet();
     }
 
