@@ -13,7 +13,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static global::Il2CppSystem.Threading.Tasks.Task PostAsync(global::Il2CppSystem.Action action) {
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAsync_Public_Static_Task_Action_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
@@ -26,8 +26,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static global::Il2CppSystem.Threading.Tasks.Task PostAsync(global::Il2CppSystem.Action<global::Il2CppSystem.Object> action, global::Il2CppSystem.Object state) {
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAsync_Public_Static_Task_Action_1_Object_Object_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
@@ -45,7 +45,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static global::Il2CppSystem.Threading.Tasks.Task<T> PostAsync<T>(global::Il2CppSystem.Func<T> action) {
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PostAsync_Public_Static_Task_1_T_Func_1_T_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
@@ -63,8 +63,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static global::Il2CppSystem.Threading.Tasks.Task<T> PostAsync<T>(global::Il2CppSystem.Func<global::Il2CppSystem.Object, T> action, global::Il2CppSystem.Object state) {
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PostAsync_Public_Static_Task_1_T_Func_2_Object_T_Object_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
@@ -77,7 +77,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static void Send(global::Il2CppSystem.Action action) {
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Static_Void_Action_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -89,8 +89,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static void Send(global::Il2CppSystem.Action<global::Il2CppSystem.Object> action, global::Il2CppSystem.Object state) {
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Static_Void_Action_1_Object_Object_0, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -107,7 +107,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static T Send<T>(global::Il2CppSystem.Func<T> action) {
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Send_Public_Static_T_Func_1_T_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
@@ -125,8 +125,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
     public unsafe static T Send<T>(global::Il2CppSystem.Func<global::Il2CppSystem.Object, T> action, global::Il2CppSystem.Object state) {
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Send_Public_Static_T_Func_2_Object_T_Object_0<T>.Pointer, IntPtr.Zero, __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
@@ -180,7 +180,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
@@ -194,8 +194,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(ret);
@@ -214,7 +214,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_1_T_Func_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
@@ -233,8 +233,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_PostAsync_Private_Virtual_Final_New_Task_1_T_Func_2_Object_T_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<T>>(ret);
@@ -248,7 +248,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -261,8 +261,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_Void_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -280,7 +280,7 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_T_Func_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
@@ -299,8 +299,8 @@ public class UnityThreadUtilsInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** __args = stackalloc void*[2];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Unity_Services_Core_Threading_Internal_IUnityThreadUtils_Send_Private_Virtual_Final_New_T_Func_2_Object_T_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(ret, false, true);

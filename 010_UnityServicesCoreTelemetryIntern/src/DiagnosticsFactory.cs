@@ -3,7 +3,7 @@ using Unity.Services.Core.Internal;
 
 namespace Unity.Services.Core.Telemetry.Internal
 {
-    internal class DiagnosticsFactory : IDiagnosticsFactory, IServiceComponent
+    internal class DiagnosticsFactory : IDiagnosticsFactory
     {
         readonly IReadOnlyDictionary<string, string> k_CommonTags;
 

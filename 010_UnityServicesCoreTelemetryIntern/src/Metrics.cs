@@ -6,10 +6,10 @@ namespace Unity.Services.Core.Telemetry.Internal
     {
         readonly IDictionary<string, string> m_Tags;
 
-        void IMetrics.SendGaugeMetric(string name, double value, IDictionary<string, string> tags) {}
+        public void SendGaugeMetric(string name, double value, IDictionary<string, string> tags) {}
 
-        void IMetrics.SendSumMetric(string name, double value, IDictionary<string, string> tags) {}
+        public void SendSumMetric(string name, double value, IDictionary<string, string> tags) {}
 
-        void IMetrics.SendHistogramMetric(string name, double time, IDictionary<string, string> tags) {}
+        public void SendHistogramMetric(string name, double time, IDictionary<string, string> tags) {}
     }
 }

@@ -3,7 +3,7 @@ using Unity.Services.Core.Internal;
 
 namespace Unity.Services.Core.Telemetry.Internal
 {
-    internal class MetricsFactory : IMetricsFactory, IServiceComponent
+    internal class MetricsFactory : IMetricsFactory
     {
         readonly IReadOnlyDictionary<string, string> k_CommonTags;
 

@@ -129,7 +129,7 @@ public class AsyncOperation<T> : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, valueTypeWasBoxed: false, isString: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 		}
 	}
 
@@ -213,7 +213,7 @@ public class AsyncOperation<T> : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe T _Result_k__BackingField => IL2CPP.PointerToValueGeneric<T>((IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(AsyncOperation<T>.NativeFieldInfoPtr__Result_k__BackingField)), valueTypeWasBoxed: true, isString: false);
+	public unsafe T _Result_k__BackingField => IL2CPP.PointerToValueGeneric<T>((IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(AsyncOperation<T>.NativeFieldInfoPtr__Result_k__BackingField)), true, false);
 
 	public unsafe Il2CppSystem.Action<IAsyncOperation<T>> m_CompletedCallback
 	{

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Unity.Services.Core.Internal;
 
-public abstract class AsyncOperationBase : CustomYieldInstruction, IAsyncOperation
+public abstract class AsyncOperationBase : CustomYieldInstruction
 {
     public override bool keepWaiting => !IsCompleted;
 
@@ -22,9 +22,9 @@ public abstract class AsyncOperationBase : CustomYieldInstruction, IAsyncOperati
 
     public abstract Exception Exception { get; }
 
-    public Action<IAsyncOperation> m_CompletedCallback { get; set; }
+    public Action<AsyncOperationBase> m_CompletedCallback { get; set; }
 
-    public event Action<IAsyncOperation> Completed
+    public event Action<AsyncOperationBase> Completed
     {
         add => m_CompletedCallback += value;
         remove => m_CompletedCallback -= value;

@@ -25,6 +25,23 @@ namespace Unity.Services.Core.Internal
         
         // bool ValueEquals<TKey, TValue, TComparer>(this IDictionary<TKey, TValue> x, IDictionary<TKey, TValue> y, TComparer valueComparer) where TComparer : IEqualityComparer<TValue>
         private static readonly nint NativeMethodInfoPtr_ValueEquals_Public_Static_Boolean_IDictionary_2_TKey_TValue_IDictionary_2_TKey_TValue_TComparer_0;
+
+        private static readonly nint NativeClassPtr;
+
+        // Bound by name: the tree holds no tokens for this class.
+        static DictionaryExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Internal.dll", "Unity.Services.Core.Internal", "DictionaryExtensions");
+            NativeMethodInfoPtr_MergeNoOverride_Public_Static_TDictionary_TDictionary_IDictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "MergeNoOverride", "TDictionary", "TDictionary", "System.Collections.Generic.IDictionary`2<TKey,TValue>");
+            NativeMethodInfoPtr_MergeAllowOverride_Public_Static_TDictionary_TDictionary_IDictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "MergeAllowOverride", "TDictionary", "TDictionary", "System.Collections.Generic.IDictionary`2<TKey,TValue>");
+            NativeMethodInfoPtr_ValueEquals_Public_Static_Boolean_IDictionary_2_TKey_TValue_IDictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ValueEquals", "System.Boolean", "System.Collections.Generic.IDictionary`2<TKey,TValue>", "System.Collections.Generic.IDictionary`2<TKey,TValue>");
+            NativeMethodInfoPtr_ValueEquals_Public_Static_Boolean_IDictionary_2_TKey_TValue_IDictionary_2_TKey_TValue_TComparer_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ValueEquals", "System.Boolean", "System.Collections.Generic.IDictionary`2<TKey,TValue>", "System.Collections.Generic.IDictionary`2<TKey,TValue>", "TComparer");
+        }
+
+        private static nint MakeGenericMethod(nint method, params nint[] typeArguments)
+        {
+            return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(Array.ConvertAll(typeArguments, c => global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(c))))));
+        }
         
         // bool ValueEquals<TKey, TValue>(this IDictionary<TKey, TValue> x, IDictionary<TKey, TValue> y)
         [CallerCount(0)]
@@ -51,22 +68,22 @@ namespace Unity.Services.Core.Internal
         /// </summary>
         private sealed class MethodInfoStoreGeneric_MergeNoOverride_Public_Static_TDictionary_TDictionary_IDictionary_2_TKey_TValue_0<TDictionary, TKey, TValue>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethod(NativeMethodInfoPtr_MergeNoOverride_Public_Static_TDictionary_TDictionary_IDictionary_2_TKey_TValue_0, Il2CppClassPointerStore<TDictionary>.NativeClassPtr, Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr);
         }
         
         private sealed class MethodInfoStoreGeneric_MergeAllowOverride_Public_Static_TDictionary_TDictionary_IDictionary_2_TKey_TValue_0<TDictionary, TKey, TValue>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethod(NativeMethodInfoPtr_MergeAllowOverride_Public_Static_TDictionary_TDictionary_IDictionary_2_TKey_TValue_0, Il2CppClassPointerStore<TDictionary>.NativeClassPtr, Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr);
         }
         
         private sealed class MethodInfoStoreGeneric_ValueEquals_Public_Static_Boolean_IDictionary_2_TKey_TValue_IDictionary_2_TKey_TValue_0<TKey, TValue>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethod(NativeMethodInfoPtr_ValueEquals_Public_Static_Boolean_IDictionary_2_TKey_TValue_IDictionary_2_TKey_TValue_0, Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr);
         }
         
         private sealed class MethodInfoStoreGeneric_ValueEquals_Public_Static_Boolean_IDictionary_2_TKey_TValue_IDictionary_2_TKey_TValue_TComparer_0<TKey, TValue, TComparer>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethod(NativeMethodInfoPtr_ValueEquals_Public_Static_Boolean_IDictionary_2_TKey_TValue_IDictionary_2_TKey_TValue_TComparer_0, Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr, Il2CppClassPointerStore<TComparer>.NativeClassPtr);
         }
     }
 }

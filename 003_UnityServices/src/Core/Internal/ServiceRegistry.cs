@@ -71,7 +71,7 @@ public class ServiceRegistry : Il2CppSystem.Object
 		void* ptr = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetService_Public_Virtual_Final_New_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, includeMarshalAttributes: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	public ServiceRegistry(IntPtr pointer)

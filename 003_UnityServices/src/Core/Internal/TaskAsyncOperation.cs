@@ -30,7 +30,7 @@ namespace Unity.Services.Core.Internal
         public TaskAsyncOperation(Task task)
         {
             m_Task = task;
-            m_Task.ContinueWith((t, state) => { _ = t.Exception; }, this, Scheduler);
+            m_Task.ContinueWith((t, state) => { _ = t.Exception; ((TaskAsyncOperation)state).DidComplete(); }, this, Scheduler);
         }
 
         /// <inheritdoc/>

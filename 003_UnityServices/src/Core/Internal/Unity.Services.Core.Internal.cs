@@ -12,6 +12,22 @@ public static class AsyncOperationExtensions
     private static readonly nint NativeMethodInfoPtr_AsTask_Public_Static_Task_IAsyncOperation_0;
     private static readonly nint NativeMethodInfoPtr_GetAwaiter_Public_Static_AsyncOperationAwaiter_1_T_IAsyncOperation_1_T_0;
     private static readonly nint NativeMethodInfoPtr_AsTask_Public_Static_Task_1_T_IAsyncOperation_1_T_0;
+    private static readonly nint NativeClassPtr;
+
+    // Bound by name: the tree holds no tokens for this class.
+    static AsyncOperationExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Internal.dll", "Unity.Services.Core.Internal", "AsyncOperationExtensions");
+        NativeMethodInfoPtr_GetAwaiter_Public_Static_AsyncOperationAwaiter_IAsyncOperation_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetAwaiter", "Unity.Services.Core.Internal.AsyncOperationAwaiter", "Unity.Services.Core.Internal.IAsyncOperation");
+        NativeMethodInfoPtr_AsTask_Public_Static_Task_IAsyncOperation_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsTask", "System.Threading.Tasks.Task", "Unity.Services.Core.Internal.IAsyncOperation");
+        NativeMethodInfoPtr_GetAwaiter_Public_Static_AsyncOperationAwaiter_1_T_IAsyncOperation_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetAwaiter", "Unity.Services.Core.Internal.AsyncOperationAwaiter`1<T>", "Unity.Services.Core.Internal.IAsyncOperation`1<T>");
+        NativeMethodInfoPtr_AsTask_Public_Static_Task_1_T_IAsyncOperation_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsTask", "System.Threading.Tasks.Task`1<T>", "Unity.Services.Core.Internal.IAsyncOperation`1<T>");
+    }
+
+    private static nint MakeGenericMethod(nint method, params nint[] typeArguments)
+    {
+        return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(System.Array.ConvertAll(typeArguments, c => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(c))))));
+    }
 
     // Methods
     [CallerCount(74)]
@@ -81,6 +97,15 @@ public static class AsyncOperationExtensions
         {
         }
 
+        static __c__DisplayClass1_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__DisplayClass1_0");
+            nint classPtr = Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr;
+            NativeFieldInfoPtr_taskCompletionSource = IL2CPP.GetIl2CppField(classPtr, "taskCompletionSource");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_Method_Internal_Void_IAsyncOperation_PDM_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<AsTask>b__0", "System.Void", "Unity.Services.Core.Internal.IAsyncOperation");
+        }
+
         // Properties
         public unsafe Il2CppSystem.Threading.Tasks.TaskCompletionSource<Il2CppSystem.Object> taskCompletionSource
         {
@@ -132,6 +157,15 @@ public static class AsyncOperationExtensions
         {
         }
 
+        static __c__DisplayClass3_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass3_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__DisplayClass3_0`1"))).MakeGenericType(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }).TypeHandle.value);
+            nint classPtr = Il2CppClassPointerStore<__c__DisplayClass3_0<T>>.NativeClassPtr;
+            NativeFieldInfoPtr_taskCompletionSource = IL2CPP.GetIl2CppField(classPtr, "taskCompletionSource");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_Method_Internal_Void_IAsyncOperation_1_T_PDM_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<AsTask>b__0", "System.Void", "Unity.Services.Core.Internal.IAsyncOperation`1<T>");
+        }
+
         // Properties
         public unsafe Il2CppSystem.Threading.Tasks.TaskCompletionSource<T> taskCompletionSource
         {
@@ -163,12 +197,12 @@ public static class AsyncOperationExtensions
 
     private sealed class MethodInfoStoreGeneric_GetAwaiter_Public_Static_AsyncOperationAwaiter_1_T_IAsyncOperation_1_T_0<T>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethod(NativeMethodInfoPtr_GetAwaiter_Public_Static_AsyncOperationAwaiter_1_T_IAsyncOperation_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
     }
 
     private sealed class MethodInfoStoreGeneric_AsTask_Public_Static_Task_1_T_IAsyncOperation_1_T_0<T>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethod(NativeMethodInfoPtr_AsTask_Public_Static_Task_1_T_IAsyncOperation_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
     }
 }
 
@@ -229,22 +263,20 @@ public class IAsyncOperation : Il2CppObjectBase
     }
 
     // Events
-    public virtual unsafe event Il2CppSystem.Action<IAsyncOperation> Completed
+    [CallerCount(0)]
+    public virtual unsafe void add_Completed(Il2CppSystem.Action<IAsyncOperation> value)
     {
-        [CallerCount(0)]
-        add
-        {
-            nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            InvokeVirtual(NativeMethodInfoPtr_add_Completed_Public_Abstract_Virtual_New_add_Void_Action_1_IAsyncOperation_0, (void**)args);
-        }
-        [CallerCount(0)]
-        remove
-        {
-            nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            InvokeVirtual(NativeMethodInfoPtr_remove_Completed_Public_Abstract_Virtual_New_rem_Void_Action_1_IAsyncOperation_0, (void**)args);
-        }
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        InvokeVirtual(NativeMethodInfoPtr_add_Completed_Public_Abstract_Virtual_New_add_Void_Action_1_IAsyncOperation_0, (void**)args);
+    }
+
+    [CallerCount(0)]
+    public virtual unsafe void remove_Completed(Il2CppSystem.Action<IAsyncOperation> value)
+    {
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        InvokeVirtual(NativeMethodInfoPtr_remove_Completed_Public_Abstract_Virtual_New_rem_Void_Action_1_IAsyncOperation_0, (void**)args);
     }
 
     private unsafe nint InvokeVirtual(nint methodInfo, void** args)

@@ -25,6 +25,17 @@ namespace Unity.Services.Core.Internal
         private static readonly nint NativeMethodInfoPtr_HasSucceeded_Public_Static_Boolean_UnityWebRequest_0;
         
         private static readonly nint NativeMethodInfoPtr_GetTextAsync_Public_Static_Task_1_String_String_0;
+
+        private static readonly nint NativeClassPtr;
+
+        // Bound by name: the tree holds no tokens for this class.
+        static UnityWebRequestUtils()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Internal.dll", "Unity.Services.Core.Internal", "UnityWebRequestUtils");
+            NativeFieldInfoPtr_JsonContentType = IL2CPP.GetIl2CppField(NativeClassPtr, "JsonContentType");
+            NativeMethodInfoPtr_HasSucceeded_Public_Static_Boolean_UnityWebRequest_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "HasSucceeded", "System.Boolean", "UnityEngine.Networking.UnityWebRequest");
+            NativeMethodInfoPtr_GetTextAsync_Public_Static_Task_1_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetTextAsync", "System.Threading.Tasks.Task`1<System.String>", "System.String");
+        }
         
         /// <summary>
         /// Every get and set goes to the native static field, so a value changed on the runtime
@@ -118,6 +129,14 @@ namespace Unity.Services.Core.Internal
             /// </summary>
             public __c__DisplayClass2_0(IntPtr pointer) : base(pointer)
             {
+            }
+
+            static __c__DisplayClass2_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__DisplayClass2_0");
+                NativeFieldInfoPtr_completionSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "completionSource");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_Method_Internal_Void_AsyncOperation_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<GetTextAsync>b__0", "System.Void", "UnityEngine.AsyncOperation");
             }
 
             // TaskCompletionSource<string> completionSource

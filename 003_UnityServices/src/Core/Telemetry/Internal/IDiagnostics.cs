@@ -45,6 +45,11 @@ namespace Unity.Services.Core.Telemetry.Internal
         public IDiagnostics(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A managed implementation (010) that stands on no native object.</summary>
+        protected IDiagnostics() : base(IntPtr.Zero)
+        {
+        }
         
         private static readonly System.IntPtr NativeMethodInfoPtr_SendDiagnostic_Public_Abstract_Virtual_New_Void_String_String_IDictionary_2_String_String_0;
     }

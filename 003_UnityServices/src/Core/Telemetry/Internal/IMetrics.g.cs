@@ -27,4 +27,9 @@ public class IMetrics : Il2CppObjectBase
     public IMetrics(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>A managed implementation (010) that stands on no native object.</summary>
+    protected IMetrics() : base(IntPtr.Zero)
+    {
+    }
 }

@@ -55,7 +55,7 @@ public class IUnityServices : Il2CppObjectBase
         IntPtr exc = default;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetService_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasAllocated: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
     }
 
     public IUnityServices(IntPtr pointer)
