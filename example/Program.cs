@@ -8,6 +8,9 @@ public static partial class Program
 {
     public static void Main()
     {
+        RunBrisaFen();
+        RunBurst();
+        RunDeployments();
         RunServices();
     }
 

@@ -24,13 +24,13 @@ namespace Example;
 public static partial class Program
 {
     /// <summary>A native object of class T, as the game would hand one over.</summary>
-    internal static T Native<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+    internal static T ServicesNative<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
     internal static void RunServices()
     {
         var registry = new CoreRegistry();
         CoreRegistry.Instance = registry;
-        var packages = new LockedPackageRegistry(new PackageRegistry(Native<DependencyTree>()).Cast<IPackageRegistry>());
+        var packages = new LockedPackageRegistry(new PackageRegistry(ServicesNative<DependencyTree>()).Cast<IPackageRegistry>());
         registry.PackageRegistry = packages.Cast<IPackageRegistry>();
         registry.ServiceRegistry = new ServiceRegistry().Cast<IServiceRegistry>();
         registry.LockComponentRegistration();
@@ -57,42 +57,42 @@ public static partial class Program
         var awaiter = new AsyncOperationAwaiter(native.Cast<IAsyncOperation>());
         Report("async operations", $"ran={ran} {run.Status}, completed fired={done.IsSet} {watched.Status}, faulted {faulted.Status}: {faulted.Exception.InnerException.Message}, awaiter done={awaiter.IsCompleted}");
 
-        var configuration = new ProjectConfiguration(Native<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, ConfigurationEntry>>(), Native<IJsonSerializer>());
+        var configuration = new ProjectConfiguration(ServicesNative<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, ConfigurationEntry>>(), ServicesNative<IJsonSerializer>());
         var value = configuration.GetString("environment", "production");
-        var loaded = Native<IConfigurationLoader>().GetConfigAsync();
+        var loaded = ServicesNative<IConfigurationLoader>().GetConfigAsync();
         var options = new InitializationOptions().SetOption("environment", "staging");
-        var services = Native<IUnityServices>();
+        var services = ServicesNative<IUnityServices>();
         var init = services.InitializeAsync(new InitializationOptions());
         var failure = new ServicesInitializationException("no project");
         _ = new UnityProjectNotLinkedException("not linked");
         _ = new ServicesCreationException("not created");
         Report("configuration and initialization", $"value={value ?? "null"}, loaded={loaded?.ToString() ?? "null"}, state={services.State}, init={init?.ToString() ?? "null"}, {failure.GetType().Name}, NotFound code={CommonErrorCodes.NotFound}");
 
-        UnityThreadUtilsInternal.PostAsync(Native<Il2CppSystem.Action>());
-        UnityThreadUtilsInternal.PostAsync(Native<Il2CppSystem.Action<Il2CppSystem.Object>>(), Native<Il2CppSystem.Object>());
-        UnityThreadUtilsInternal.Send(Native<Il2CppSystem.Action>());
-        var sent = UnityThreadUtilsInternal.Send(Native<Il2CppSystem.Func<int>>());
+        UnityThreadUtilsInternal.PostAsync(ServicesNative<Il2CppSystem.Action>());
+        UnityThreadUtilsInternal.PostAsync(ServicesNative<Il2CppSystem.Action<Il2CppSystem.Object>>(), ServicesNative<Il2CppSystem.Object>());
+        UnityThreadUtilsInternal.Send(ServicesNative<Il2CppSystem.Action>());
+        var sent = UnityThreadUtilsInternal.Send(ServicesNative<Il2CppSystem.Func<int>>());
         Report("main-thread utilities", $"send returned {sent}");
 
-        var request = new HttpRequest("GET", "https://localhost/config", Native<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(), new Il2CppStructArray<byte>(new byte[] { 1, 2 }));
+        var request = new HttpRequest("GET", "https://localhost/config", ServicesNative<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(), new Il2CppStructArray<byte>(new byte[] { 1, 2 }));
         request.SetHeader("Accept", UnityWebRequestUtils.JsonContentType ?? "application/json");
         var response = new HttpResponse();
         response.SetRequest(request);
         var text = UnityWebRequestUtils.GetTextAsync("https://localhost/config");
-        var succeeded = Native<UnityEngine.Networking.UnityWebRequest>().HasSucceeded();
-        var equal = Native<Il2CppSystem.Collections.Generic.IDictionary<string, string>>().ValueEquals(Native<Il2CppSystem.Collections.Generic.IDictionary<string, string>>());
-        var parsed = Native<IJsonSerializer>().DeserializeObject<string>("\"ok\"");
+        var succeeded = ServicesNative<UnityEngine.Networking.UnityWebRequest>().HasSucceeded();
+        var equal = ServicesNative<Il2CppSystem.Collections.Generic.IDictionary<string, string>>().ValueEquals(ServicesNative<Il2CppSystem.Collections.Generic.IDictionary<string, string>>());
+        var parsed = ServicesNative<IJsonSerializer>().DeserializeObject<string>("\"ok\"");
         Report("http", $"status={response.StatusCode}, text={text?.ToString() ?? "null"}, succeeded={succeeded}, equal={equal}, parsed={parsed ?? "null"}");
 
-        var id = Native<IInstallationId>().GetOrCreateIdentifier();
-        var project = Native<ICloudProjectId>().GetCloudProjectId();
-        var environment = Native<IEnvironments>().Current;
-        var user = Native<IExternalUserId>();
-        user.add_UserIdChanged(Native<Il2CppSystem.Action<string>>());
-        Native<IVivox>().RegisterTokenProvider(Native<IVivoxTokenProviderInternal>());
-        var channel = Native<IWire>().CreateChannel(Native<IChannelTokenProvider>());
+        var id = ServicesNative<IInstallationId>().GetOrCreateIdentifier();
+        var project = ServicesNative<ICloudProjectId>().GetCloudProjectId();
+        var environment = ServicesNative<IEnvironments>().Current;
+        var user = ServicesNative<IExternalUserId>();
+        user.add_UserIdChanged(ServicesNative<Il2CppSystem.Action<string>>());
+        ServicesNative<IVivox>().RegisterTokenProvider(ServicesNative<IVivoxTokenProviderInternal>());
+        var channel = ServicesNative<IWire>().CreateChannel(ServicesNative<IChannelTokenProvider>());
         var token = new ChannelToken { ChannelName = "lobby", Token = "t-1" };
-        Native<IDiagnostics>().SendDiagnostic("startup", "ready");
+        ServicesNative<IDiagnostics>().SendDiagnostic("startup", "ready");
         Report("identities, channels, telemetry", $"id={id ?? "null"}, project={project ?? "null"}, env={environment ?? "null"}, user={user.UserId ?? "null"}, channel={channel?.ToString() ?? "null"}, token={token.ChannelName}/{token.Token}");
     }
 }
