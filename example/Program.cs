@@ -11,6 +11,7 @@ public static partial class Program
         RunBrisaFen();
         RunBurst();
         RunDeployments();
+        RunServices();
         RunFishNet();
     }
 

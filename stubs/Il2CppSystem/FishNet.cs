@@ -1,16 +1,10 @@
-// Stand-in for the mscorlib proxies (Il2CppSystem.*) the FishNet demo proxies use: two-argument actions,
-// delegate combining, async results and the runtime type handle.
+// Stand-in for the mscorlib proxies (Il2CppSystem.*) the FishNet demo proxies use: delegate combining and
+// async results.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
-    public partial class Action<T1, T2> : MulticastDelegate
-    {
-        static Action() => Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`2");
-        public Action(IntPtr pointer) : base(pointer) { }
-    }
-
     public partial class IAsyncResult : Object
     {
         static IAsyncResult() => Il2CppClassPointerStore<IAsyncResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "IAsyncResult");
@@ -25,15 +19,5 @@ namespace Il2CppSystem
 
         public static Delegate Remove(Delegate source, Delegate value)
             => source == null || source.Pointer == value?.Pointer ? null : source;
-    }
-
-    public partial struct RuntimeTypeHandle
-    {
-        public IntPtr value;
-    }
-
-    public partial class Type
-    {
-        public RuntimeTypeHandle TypeHandle => new() { value = TypeHandleValue };
     }
 }
