@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Net.Http;
-using Il2CppIO.Swagger.Client;
 
 namespace Il2CppIO.Swagger.Model
 {

@@ -1,6 +1,4 @@
 using System;
-using Il2CppGallania.Editor.Api.Models.Enums;
-using Il2CppGallania.Editor.Api.Models.Errors;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Il2CppGallania.Editor.Api.Models.Utils;
 
 namespace Il2CppGallania.Editor.Api.Models.Requests
 {
@@ -7,7 +6,7 @@ namespace Il2CppGallania.Editor.Api.Models.Requests
     /// Represents the request parameters to add or update an application version.
     /// </summary>
     /// <param name="appName">The name of this application.</param>
-    public class UpdateAppVersionRequest(string appName)
+    public class UpdateAppVersionRequest(string appName) : Il2CppSystem.Object
     {
         /// <summary>
         /// The name of the application.
