@@ -8,6 +8,10 @@ public static partial class Program
 {
     public static void Main()
     {
+        RunBrisaFen();
+        RunBurst();
+        RunDeployments();
+        RunServices();
         RunGallaniaProxies();
     }
 

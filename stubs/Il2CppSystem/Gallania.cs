@@ -1,17 +1,11 @@
 // Stand-in for the IL2CPP proxies of mscorlib, System and System.Net.Http (Il2CppSystem.*) that part 018 calls:
-// Nullable<T>, Decimal, DateTime, Type.TypeHandle, NameValueCollection, Text.Encoding, Task<T>,
-// HttpResponseMessage and the async builders/awaiters. Plain proxies bound by name; value types as plain structs.
+// Decimal, DateTime, NameValueCollection, Text.Encoding, HttpResponseMessage and the async builders/awaiters.
+// Plain proxies bound by name; value types as plain structs.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
-    public partial class Nullable<T> : ValueType
-    {
-        static Nullable() => Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Nullable`1");
-        public Nullable(IntPtr pointer) : base(pointer) { }
-    }
-
     public partial struct Decimal
     {
         public int flags;
@@ -23,16 +17,6 @@ namespace Il2CppSystem
     public partial struct DateTime
     {
         public ulong _dateData;
-    }
-
-    public partial struct RuntimeTypeHandle
-    {
-        public IntPtr value;
-    }
-
-    public partial class Type
-    {
-        public RuntimeTypeHandle TypeHandle => new() { value = TypeHandleValue };
     }
 }
 
@@ -51,21 +35,6 @@ namespace Il2CppSystem.Text
     {
         static Encoding() => Il2CppClassPointerStore<Encoding>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "Encoding");
         public Encoding(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace Il2CppSystem.Threading.Tasks
-{
-    public partial class Task : Il2CppSystem.Object
-    {
-        static Task() => Il2CppClassPointerStore<Task>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading.Tasks", "Task");
-        public Task(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class Task<TResult> : Task
-    {
-        static Task() => Il2CppClassPointerStore<Task<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading.Tasks", "Task`1");
-        public Task(IntPtr pointer) : base(pointer) { }
     }
 }
 
