@@ -58,6 +58,23 @@ public class GallaniaProxyTests
     }
 
     [Fact]
+    public unsafe void NativeAnswers_ComeBackAsStringsAndProxies()
+    {
+        var answer = NativeOf<GallaniaIpApi>();
+        IL2CPP.OnInvoke = (method, self, args) => method.EndsWith("0x06000629")
+            ? IL2CPP.ManagedStringToIl2Cpp(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]).Replace(" ", "+"))
+            : answer;
+        try
+        {
+            Assert.Equal("a+b", HttpUtility.UrlEncode("a b"));
+            Assert.Equal(answer, HttpUtility.ParseQueryString("x=1").Pointer);
+            Assert.Equal(answer, new GallaniaIpApi(NativeOf<GallaniaIpApi>()).GetYourPublicIp().Pointer);
+            Assert.Equal(answer, new GallaniaToolScript().ServerStatus.Pointer);
+        }
+        finally { IL2CPP.OnInvoke = null; }
+    }
+
+    [Fact]
     public void RequestAndResultModels_ReachTheHost_AndKeepTheirFields()
     {
         CreateDeploymentRequest request = null;
