@@ -57,7 +57,7 @@ public sealed class EnumUtil : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 656244, RefRangeEnd = 656246, XrefRangeStart = 656218, XrefRangeEnd = 656244, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static Il2CppStructArray<Il2CppSystem.Enum> GetEnumValues(Il2CppSystem.Type type)
+	public unsafe static Il2CppReferenceArray<Il2CppSystem.Enum> GetEnumValues(Il2CppSystem.Type type)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(type);
@@ -65,7 +65,7 @@ public sealed class EnumUtil : Il2CppSystem.Object
 		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumValues_Public_Static_Il2CppStructArray_1_Enum_Type_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
-		return (!(intPtr == IntPtr.Zero)) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Enum>>(intPtr2) : null;
+		return (!(intPtr == IntPtr.Zero)) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Enum>>(intPtr2) : null;
 	}
 
 	[CallerCount(0)]
