@@ -14,6 +14,7 @@ public static partial class Program
         RunServices();
         RunFishNet();
         RunGallaniaProxies();
+        RunPathfinding();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>
