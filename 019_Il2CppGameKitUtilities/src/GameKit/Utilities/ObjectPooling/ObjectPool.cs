@@ -219,6 +219,7 @@ namespace GameKit.Utilities.ObjectPooling
 
         public void MakeCollector()
         {
+            _collector = new GameObject(nameof(ObjectPool)).transform;
         }
         
         /// <summary>
