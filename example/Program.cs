@@ -11,6 +11,8 @@ public static partial class Program
         RunBrisaFen();
         RunBurst();
         RunDeployments();
+        RunServices();
+        RunFishNet();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>
