@@ -5,7 +5,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -50,13 +49,6 @@ namespace UnityEngine
         public Transform parent { get; private set; }
 
         public void SetParent(Transform p) => parent = p;
-    }
-
-    public partial class Component
-    {
-        /// <summary>Calls the named method (engine messages such as Update) on this component.</summary>
-        public void SendMessage(string methodName)
-            => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
     }
 
     public partial class MonoBehaviour
