@@ -16,27 +16,27 @@ public static class Arrays
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_AddUnique_Public_Static_Boolean_List_1_T_T_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddUnique_Public_Static_Boolean_List_1_T_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_FastReferenceRemove_Public_Static_Boolean_List_1_T_Object_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FastReferenceRemove_Public_Static_Boolean_List_1_T_Object_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_FastIndexRemove_Public_Static_Void_List_1_T_Int32_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FastIndexRemove_Public_Static_Void_List_1_T_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_Il2CppArrayBase_1_T_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_Void_Il2CppArrayBase_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private static readonly System.IntPtr NativeFieldInfoPtr__random;
@@ -50,6 +50,21 @@ public static class Arrays
 	private static readonly System.IntPtr NativeMethodInfoPtr_Shuffle_Public_Static_Void_Il2CppArrayBase_1_T_0;
 
 	private static readonly System.IntPtr NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_0;
+
+	private static readonly System.IntPtr NativeClassPtr;
+
+	static Arrays()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Arrays");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// No metadata tokens are known for this class, so its members are bound by name.
+		NativeFieldInfoPtr__random = IL2CPP.GetIl2CppField(NativeClassPtr, "_random");
+		NativeMethodInfoPtr_AddUnique_Public_Static_Boolean_List_1_T_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddUnique", "System.Boolean", "System.Collections.Generic.List<T>", "T");
+		NativeMethodInfoPtr_FastReferenceRemove_Public_Static_Boolean_List_1_T_Object_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FastReferenceRemove", "System.Boolean", "System.Collections.Generic.List<T>", "System.Object");
+		NativeMethodInfoPtr_FastIndexRemove_Public_Static_Void_List_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FastIndexRemove", "System.Void", "System.Collections.Generic.List<T>", "System.Int32");
+		NativeMethodInfoPtr_Shuffle_Public_Static_Void_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Shuffle", "System.Void", "T[]");
+		NativeMethodInfoPtr_Shuffle_Public_Static_Void_List_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Shuffle", "System.Void", "System.Collections.Generic.List<T>");
+	}
 
 	/// <summary>
 	/// A static field of the native class, shared by every caller; a zero pointer reads as null.

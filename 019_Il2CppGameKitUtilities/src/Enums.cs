@@ -20,6 +20,21 @@ namespace Il2CppGameKit.Utilities
         private static readonly nint NativeMethodInfoPtr_Equals_Public_Static_Boolean_Enum_Enum_0;
         private static readonly nint NativeMethodInfoPtr_SameType_Public_Static_Boolean_Enum_Enum_0;
         private static readonly nint NativeMethodInfoPtr_GetHighestValue_Public_Static_Int32_0;
+
+        private static readonly nint NativeClassPtr;
+
+        static Enums()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Enums");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeMethodInfoPtr_FromString_Public_Static_T_String_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromString", "T", "System.String", "T");
+            NativeMethodInfoPtr_Contains_Public_Static_Boolean_Enum_Enum_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Contains", "System.Boolean", "System.Enum", "System.Enum");
+            NativeMethodInfoPtr_ReverseContains_Public_Static_Boolean_Enum_Enum_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReverseContains", "System.Boolean", "System.Enum", "System.Enum");
+            NativeMethodInfoPtr_Equals_Public_Static_Boolean_Enum_Enum_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Equals", "System.Boolean", "System.Enum", "System.Enum");
+            NativeMethodInfoPtr_SameType_Public_Static_Boolean_Enum_Enum_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SameType", "System.Boolean", "System.Enum", "System.Enum");
+            NativeMethodInfoPtr_GetHighestValue_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetHighestValue", "System.Int32");
+        }
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 439444, RefRangeEnd = 439445, XrefRangeStart = 439405, XrefRangeEnd = 439444, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static int GetHighestValue<T>()
@@ -38,11 +53,11 @@ namespace Il2CppGameKit.Utilities
         /// </summary>
         private sealed class MethodInfoStoreGeneric_FromString_Public_Static_T_String_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromString_Public_Static_T_String_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         private sealed class MethodInfoStoreGeneric_GetHighestValue_Public_Static_Int32_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetHighestValue_Public_Static_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

@@ -29,6 +29,30 @@ namespace Il2CppGameKit.Utilities
         private static readonly nint NativeMethodInfoPtr_PreciseSign_Public_Static_Single_Single_0;
         private static readonly nint NativeMethodInfoPtr_InRange_Public_Static_Boolean_Single_Single_Single_0;
         private static readonly nint NativeMethodInfoPtr_RandomlyFlip_Public_Static_Single_Single_0;
+
+        private static readonly nint NativeClassPtr;
+
+        static Floats()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Floats");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeFieldInfoPtr__random = IL2CPP.GetIl2CppField(NativeClassPtr, "_random");
+            NativeMethodInfoPtr_SetIfOverTolerance_Public_Static_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetIfOverTolerance", "System.Single", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_SetIfUnderTolerance_Public_Static_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetIfUnderTolerance", "System.Single", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_TimeRemainingValue_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TimeRemainingValue", "System.Single", "System.Single");
+            NativeMethodInfoPtr_TimeRemainingValue_Public_Static_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TimeRemainingValue", "System.Int32", "System.Single", "System.Boolean");
+            NativeMethodInfoPtr_TimeRemainingText_Public_Static_String_Single_Byte_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TimeRemainingText", "System.String", "System.Single", "System.Byte", "System.Boolean");
+            NativeMethodInfoPtr_RandomInclusiveRange_Public_Static_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RandomInclusiveRange", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Random01_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Random01", "System.Single");
+            NativeMethodInfoPtr_Near_Public_Static_Boolean_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Near", "System.Boolean", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Clamp_Public_Static_Single_Single_Single_Single_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Clamp", "System.Single", "System.Single", "System.Single", "System.Single", "System.Boolean&");
+            NativeMethodInfoPtr_Variance_Public_Static_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Variance", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Variance_Public_Static_Void_Single_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Variance", "System.Void", "System.Single", "System.Single", "System.Single&");
+            NativeMethodInfoPtr_PreciseSign_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PreciseSign", "System.Single", "System.Single");
+            NativeMethodInfoPtr_InRange_Public_Static_Boolean_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "InRange", "System.Boolean", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_RandomlyFlip_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RandomlyFlip", "System.Single", "System.Single");
+        }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 439478, XrefRangeEnd = 439482, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static float Random01()

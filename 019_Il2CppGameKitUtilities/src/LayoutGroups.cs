@@ -15,6 +15,16 @@ namespace Il2CppGameKit.Utilities
     public static class LayoutGroups
     {
         private static readonly nint NativeMethodInfoPtr_EntriesPerWidth_Public_Static_Int32_GridLayoutGroup_0;
+
+        private static readonly nint NativeClassPtr;
+
+        static LayoutGroups()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "LayoutGroups");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeMethodInfoPtr_EntriesPerWidth_Public_Static_Int32_GridLayoutGroup_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "EntriesPerWidth", "System.Int32", "UnityEngine.UI.GridLayoutGroup");
+        }
         /// <summary>
         /// lg is passed to the native EntriesPerWidth as its native pointer.
         /// </summary>

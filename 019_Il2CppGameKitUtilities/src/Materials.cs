@@ -15,6 +15,17 @@ namespace Il2CppGameKit.Utilities
     {
         private static readonly nint NativeMethodInfoPtr_GetColor_Public_Static_Color_Material_0;
         private static readonly nint NativeMethodInfoPtr_SetColor_Public_Static_Void_Material_Color_0;
+
+        private static readonly nint NativeClassPtr;
+
+        static Materials()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Materials");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeMethodInfoPtr_GetColor_Public_Static_Color_Material_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetColor", "UnityEngine.Color", "UnityEngine.Material");
+            NativeMethodInfoPtr_SetColor_Public_Static_Void_Material_Color_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetColor", "System.Void", "UnityEngine.Material", "UnityEngine.Color");
+        }
         /// <summary>
         /// material is passed by its native pointer, and the native GetColor does the work.
         /// </summary>

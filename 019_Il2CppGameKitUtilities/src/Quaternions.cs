@@ -16,5 +16,17 @@ namespace Il2CppGameKit.Utilities
         private static readonly IntPtr NativeMethodInfoPtr_Matches_Public_Static_Boolean_Quaternion_Quaternion_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Angle_Public_Static_Single_Quaternion_Quaternion_Boolean_0;
+
+        private static readonly IntPtr NativeClassPtr;
+
+        static Quaternions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Quaternions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeMethodInfoPtr_GetRate_Public_Static_Single_Quaternion_Quaternion_Single_byref_Single_UInt32_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRate", "System.Single", "UnityEngine.Quaternion", "UnityEngine.Quaternion", "System.Single", "System.Single&", "System.UInt32", "System.Single");
+            NativeMethodInfoPtr_Matches_Public_Static_Boolean_Quaternion_Quaternion_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Matches", "System.Boolean", "UnityEngine.Quaternion", "UnityEngine.Quaternion", "System.Boolean");
+            NativeMethodInfoPtr_Angle_Public_Static_Single_Quaternion_Quaternion_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Angle", "System.Single", "UnityEngine.Quaternion", "UnityEngine.Quaternion", "System.Boolean");
+        }
     }
 }

@@ -14,5 +14,16 @@ namespace Il2CppGameKit.Utilities
         private static readonly IntPtr NativeMethodInfoPtr_ReturnModifySuffix_Public_Static_String_String_String_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Static_Boolean_String_String_StringComparison_0;
+
+        private static readonly IntPtr NativeClassPtr;
+
+        static Strings()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Strings");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeMethodInfoPtr_ReturnModifySuffix_Public_Static_String_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReturnModifySuffix", "System.String", "System.String", "System.String", "System.Boolean");
+            NativeMethodInfoPtr_Contains_Public_Static_Boolean_String_String_StringComparison_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Contains", "System.Boolean", "System.String", "System.String", "System.StringComparison");
+        }
     }
 }

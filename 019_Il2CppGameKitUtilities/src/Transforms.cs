@@ -35,6 +35,26 @@ namespace Il2CppGameKit.Utilities
 
         private static readonly IntPtr NativeMethodInfoPtr_SetScale_Public_Static_Void_Transform_Vector3_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        static Transforms()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Transforms");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeMethodInfoPtr_GetOnScreenPosition_Public_Static_Vector3_RectTransform_Vector3_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetOnScreenPosition", "UnityEngine.Vector3", "UnityEngine.RectTransform", "UnityEngine.Vector3", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_SetParentAndKeepTransform_Public_Static_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetParentAndKeepTransform", "System.Void", "UnityEngine.Transform", "UnityEngine.Transform");
+            NativeMethodInfoPtr_DestroyChildren_Public_Static_Void_Transform_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "DestroyChildren", "System.Void", "UnityEngine.Transform", "System.Boolean");
+            // NativeMethodInfoPtr_Unnamed_0 has no known name and stays unbound.
+            NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_Void_Transform_List_1_T_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetComponentsInChildren", "System.Void", "UnityEngine.Transform", "System.Collections.Generic.List<T>", "System.Boolean", "System.Boolean");
+            NativeMethodInfoPtr_GetPosition_Public_Static_Vector3_Transform_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetPosition", "UnityEngine.Vector3", "UnityEngine.Transform", "System.Boolean");
+            NativeMethodInfoPtr_GetRotation_Public_Static_Quaternion_Transform_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRotation", "UnityEngine.Quaternion", "UnityEngine.Transform", "System.Boolean");
+            NativeMethodInfoPtr_GetScale_Public_Static_Vector3_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetScale", "UnityEngine.Vector3", "UnityEngine.Transform");
+            NativeMethodInfoPtr_SetPosition_Public_Static_Void_Transform_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetPosition", "System.Void", "UnityEngine.Transform", "System.Boolean", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_SetRotation_Public_Static_Void_Transform_Boolean_Quaternion_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetRotation", "System.Void", "UnityEngine.Transform", "System.Boolean", "UnityEngine.Quaternion");
+            NativeMethodInfoPtr_SetScale_Public_Static_Void_Transform_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetScale", "System.Void", "UnityEngine.Transform", "UnityEngine.Vector3");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 440328, XrefRangeEnd = 440335, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void SetParentAndKeepTransform(this Transform src, Transform parent)
@@ -61,12 +81,12 @@ namespace Il2CppGameKit.Utilities
 
         private sealed class MethodInfoStoreGeneric_DestroyChildren_Public_Static_Void_Transform_Boolean_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DestroyChildren_Public_Static_Void_Transform_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Static_Void_Transform_List_1_T_Boolean_Boolean_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_Void_Transform_List_1_T_Boolean_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

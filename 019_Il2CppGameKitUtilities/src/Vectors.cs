@@ -49,6 +49,33 @@ namespace Il2CppGameKit.Utilities
 
         private static readonly IntPtr NativeMethodInfoPtr_Multiply_Public_Static_Vector2_Vector2_Vector2_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        static Vectors()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities", "Vectors");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // No metadata tokens are known for this class, so its members are bound by name.
+            NativeFieldInfoPtr_VECTOR3_ZERO = IL2CPP.GetIl2CppField(NativeClassPtr, "VECTOR3_ZERO");
+            NativeFieldInfoPtr_FLOAT_EPSILON = IL2CPP.GetIl2CppField(NativeClassPtr, "FLOAT_EPSILON");
+            NativeMethodInfoPtr_GetRate_Public_Static_Single_Vector3_Vector3_Single_byref_Single_UInt32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRate", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single", "System.Single&", "System.UInt32");
+            NativeMethodInfoPtr_Add_Public_Static_Vector3_Vector3_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Add", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_Subtract_Public_Static_Vector3_Vector3_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Subtract", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_InverseLerp_Public_Static_Single_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "InverseLerp", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_Near_Public_Static_Boolean_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Near", "System.Boolean", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+            NativeMethodInfoPtr_IsNan_Public_Static_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNan", "System.Boolean", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_Lerp3_Public_Static_Vector3_Vector3_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Lerp3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+            NativeMethodInfoPtr_Lerp3_Public_Static_Vector3_Il2CppStructArray_1_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Lerp3", "UnityEngine.Vector3", "UnityEngine.Vector3[]", "System.Single");
+            NativeMethodInfoPtr_Multiply_Public_Static_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Multiply", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_FastDistance_Public_Static_Single_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FastDistance", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_FastSqrMagnitude_Public_Static_Single_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FastSqrMagnitude", "System.Single", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_FastNormalize_Public_Static_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FastNormalize", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_GetRate_Public_Static_Single_Vector2_Vector2_Single_byref_Single_UInt32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRate", "System.Single", "UnityEngine.Vector2", "UnityEngine.Vector2", "System.Single", "System.Single&", "System.UInt32");
+            NativeMethodInfoPtr_Lerp3_Public_Static_Vector2_Vector2_Vector2_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Lerp3", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "System.Single");
+            NativeMethodInfoPtr_Lerp2_Public_Static_Vector2_Il2CppStructArray_1_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Lerp2", "UnityEngine.Vector2", "UnityEngine.Vector2[]", "System.Single");
+            NativeMethodInfoPtr_Multiply_Public_Static_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Multiply", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2");
+        }
+
         public static unsafe Vector3 VECTOR3_ZERO
         {
             get
