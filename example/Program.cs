@@ -13,6 +13,7 @@ public static partial class Program
         RunDeployments();
         RunServices();
         RunFishNet();
+        RunGameKit();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>

@@ -5,6 +5,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -40,8 +41,7 @@ namespace UnityEngine
 
         public Transform transform => _transform ??= new Transform(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr));
 
-        /// <summary>The stand-in attaches no components to a game object: there is none to find.</summary>
-        public T GetComponent<T>() => default;
+        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
     }
 
     public partial class Transform

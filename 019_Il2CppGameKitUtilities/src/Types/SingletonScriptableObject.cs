@@ -23,7 +23,7 @@ public class SingletonScriptableObject<T> : ScriptableObject where T : Scriptabl
         // The open generic definition is looked up by its metadata name, where "`1" marks one type
         // parameter.
         Il2CppSystem.Type genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "GameKit.Utilities.Types", "SingletonScriptableObject`1")));
-        Il2CppReferenceArray<Il2CppSystem.Type> typeArguments = new Il2CppReferenceArray<Il2CppSystem.Type>(1);
+        Il2CppReferenceArray<Il2CppSystem.Type> typeArguments = new Il2CppReferenceArray<Il2CppSystem.Type>(1L);
         // Closing the generic depends on T's native class pointer being registered before this
         // runs.
         typeArguments[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
