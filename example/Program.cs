@@ -13,6 +13,7 @@ public static partial class Program
         RunDeployments();
         RunServices();
         RunFishNet();
+        RunGallaniaProxies();
         RunGameKit();
     }
 
