@@ -15,6 +15,7 @@ public static partial class Program
         RunFishNet();
         RunGallaniaProxies();
         RunPathfinding();
+        RunGameKit();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>
