@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 namespace Il2CppCalneLor.EasyFeedback.FormInput;
 
-public partial class TabNext : TabNextBase
+public partial class TabNext : MonoBehaviour
 {
     /// <summary>
     /// Wraps an existing native instance; no native constructor runs.

@@ -10,7 +10,7 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
 using UnityEngine.Scripting;
-using TMPro;
+using Il2CppTMPro;
 namespace Il2CppCalneLor.EasyFeedback.Utility
 {
     public static class ExtensionMethods
@@ -18,6 +18,14 @@ namespace Il2CppCalneLor.EasyFeedback.Utility
         private static readonly IntPtr NativeMethodInfoPtr_WrapToClass_Public_Static_String_String_String_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_Scale_Public_Static_Void_Texture2D_Single_FilterMode_Boolean_0;
+
+        static ExtensionMethods()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("CalneLor.EasyFeedback.dll", "CalneLor.EasyFeedback.Utility", "ExtensionMethods");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_WrapToClass_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "WrapToClass", "System.String", "System.String", "System.String");
+            NativeMethodInfoPtr_Scale_Public_Static_Void_Texture2D_Single_FilterMode_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "Scale", "System.Void", "UnityEngine.Texture2D", "System.Single", "UnityEngine.FilterMode", "System.Boolean");
+        }
 
         [CallerCount(6)]
         [CachedScanResults(RefRangeStart = 17277, RefRangeEnd = 17283, XrefRangeStart = 17260, XrefRangeEnd = 17277, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

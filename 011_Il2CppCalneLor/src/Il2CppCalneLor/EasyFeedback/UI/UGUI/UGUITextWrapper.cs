@@ -9,7 +9,7 @@ namespace Il2CppCalneLor.EasyFeedback.UI.UGUI;
 /// Wraps a native UGUITextWrapper object. Every member forwards to the native implementation
 /// through il2cpp_runtime_invoke, so managed state never holds the text itself.
 /// </summary>
-public class UGUITextWrapper : Il2CppCalneLor.EasyFeedback.UI.UGUI.UIInteropWrapper<UnityEngine.UI.Text>
+public class UGUITextWrapper : Il2CppCalneLor.EasyFeedback.UI.UIInteropWrapper<UnityEngine.UI.Text>
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_Public_Virtual_Final_New_get_String_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_Public_Virtual_Final_New_set_Void_String_0;

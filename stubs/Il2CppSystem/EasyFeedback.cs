@@ -1,0 +1,41 @@
+// Stand-in for the IL2CPP proxies of mscorlib (Il2CppSystem.*) that parts 011-013 call:
+// Nullable<T>, Type.TypeHandle, Text.StringBuilder and Collections.IEnumerator. Plain proxies bound by name.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public partial class Nullable<T> : ValueType
+    {
+        static Nullable() => Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Nullable`1");
+        public Nullable(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+
+    public partial class Type
+    {
+        public RuntimeTypeHandle TypeHandle => new() { value = TypeHandleValue };
+    }
+}
+
+namespace Il2CppSystem.Text
+{
+    public partial class StringBuilder : Il2CppSystem.Object
+    {
+        static StringBuilder() => Il2CppClassPointerStore<StringBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "StringBuilder");
+        public StringBuilder(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections
+{
+    public partial class IEnumerator : Il2CppSystem.Object
+    {
+        static IEnumerator() => Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+    }
+}
