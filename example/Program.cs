@@ -8,6 +8,7 @@ public static partial class Program
 {
     public static void Main()
     {
+        RunFeedback();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>

@@ -122,7 +122,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long size) : base(Allocate(size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -142,7 +142,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(long size) : base(Allocate(size, sizeof(IntPtr))) { }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -162,7 +162,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStringArray(long size) : base(Allocate(size, sizeof(IntPtr))) { }
 
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
