@@ -8,6 +8,12 @@ public static partial class Program
 {
     public static void Main()
     {
+        RunBrisaFen();
+        RunBurst();
+        RunDeployments();
+        RunServices();
+        RunFishNet();
+        RunGallaniaProxies();
         RunFeedback();
     }
 
