@@ -25,7 +25,7 @@ public static partial class Program
     /// <summary>A proxy over a fresh native object of its class, as the engine hands them out.</summary>
     static T NativeNew<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
-    internal static void RunFeedback()
+    internal static unsafe void RunFeedback()
     {
         var config = new EFConfig { Token = "token-of-this-machine", StoreLocal = true, Board = new FeedbackBoard { Id = "board-1" } };
         config.Board.ListNames = new[] { "Bugs", "Ideas" };
@@ -58,6 +58,17 @@ public static partial class Program
         text.Update();
         Report("feedback form elements", $"{field.SectionTitle}#{field.SortOrder} message={text.Message}");
 
+        // The example's native side: shows the strings it is handed, answers the dropdown's value and the web response.
+        var selected = IL2CPP.AllocateHostMemory(sizeof(int));
+        *(int*)selected = 1;
+        var answer = new WebResponse { HTTPStatusCode = 200, Text = "created", IsError = false };
+        IL2CPP.OnInvoke = (method, self, args) =>
+        {
+            if (method.EndsWith("0x060000E6")) return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, selected);
+            if (method.EndsWith("0x06000071")) return answer.Pointer;
+            if (args != null && IL2CPP.Il2CppStringToManaged(*(IntPtr*)args) is { } text) Console.WriteLine($"    native {method} got \"{text}\"");
+            return IntPtr.Zero;
+        };
         var textWrapper = new UGUITextWrapper(NativeNew<UnityEngine.UI.Text>());
         textWrapper.Text = "hello";
         var dropdown = new TMPDropdownWrapper(NativeNew<Il2CppTMPro.TMP_Dropdown>());
@@ -80,7 +91,8 @@ public static partial class Program
         tab.Update();
         var wrapped = "body".WrapToClass("report");
         var response = WebResponse.GetResponse(NativeNew<AsyncWebRequestData>());
-        Report("feedback form UI", $"toast duration={toaster.Duration} capture={capture?.ToString() ?? "null"} version={version.Prefix}…{version.Suffix} wrapped={wrapped ?? "(native)"} response={(response.Pointer == IntPtr.Zero ? "(native)" : response.HTTPStatusCode)}");
+        Report("feedback form UI", $"toast duration={toaster.Duration} capture={capture?.ToString() ?? "null"} version={version.Prefix}…{version.Suffix} wrapped={wrapped ?? "(native)"} response={response.HTTPStatusCode} {response.Text} error={response.IsError}");
+        IL2CPP.OnInvoke = null;
 
         var show = new ShowFeedbackFormInputSystem { Toggle = NativeNew<InputActionReference>(), form = NativeNew<FeedbackForm>() };
         show.OnEnable();
