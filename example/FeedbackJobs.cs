@@ -91,7 +91,7 @@ public static partial class Program
         tab.Update();
         var wrapped = "body".WrapToClass("report");
         var response = WebResponse.GetResponse(NativeNew<AsyncWebRequestData>());
-        Report("feedback form UI", $"toast duration={toaster.Duration} capture={capture?.ToString() ?? "null"} version={version.Prefix}…{version.Suffix} wrapped={wrapped ?? "(native)"} response={response.HTTPStatusCode} {response.Text} error={response.IsError}");
+        Report("feedback form UI", $"toast duration={toaster.Duration} capture={capture?.ToString() ?? "null"} version={version.Prefix}...{version.Suffix} wrapped={wrapped ?? "(native)"} response={response.HTTPStatusCode} {response.Text} error={response.IsError}");
         IL2CPP.OnInvoke = null;
 
         var show = new ShowFeedbackFormInputSystem { Toggle = NativeNew<InputActionReference>(), form = NativeNew<FeedbackForm>() };
