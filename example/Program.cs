@@ -14,6 +14,7 @@ public static partial class Program
         RunServices();
         RunFishNet();
         RunGallaniaProxies();
+        RunPathfinding();
         RunFeedback();
     }
 

@@ -1,5 +1,5 @@
 // Stand-in for the IL2CPP proxies of mscorlib (Il2CppSystem.*) that parts 011-013 call:
-// Text.StringBuilder and Collections.IEnumerator. Plain proxies bound by name.
+// Text.StringBuilder. A plain proxy bound by name.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -9,14 +9,5 @@ namespace Il2CppSystem.Text
     {
         static StringBuilder() => Il2CppClassPointerStore<StringBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "StringBuilder");
         public StringBuilder(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace Il2CppSystem.Collections
-{
-    public partial class IEnumerator : Il2CppSystem.Object
-    {
-        static IEnumerator() => Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
-        public IEnumerator(IntPtr pointer) : base(pointer) { }
     }
 }
