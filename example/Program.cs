@@ -16,6 +16,7 @@ public static partial class Program
         RunGallaniaProxies();
         RunPathfinding();
         RunGameKit();
+        RunFeedback();
     }
 
     /// <summary>Prints what came back, and the calls that reached the host since the last report.</summary>

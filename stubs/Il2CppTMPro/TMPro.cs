@@ -1,4 +1,4 @@
-// Stand-in for the IL2CPP proxies of TextMesh Pro (Il2CppTMPro) that parts 019 and 020 name: the text components.
+// Stand-in for the IL2CPP proxies of TextMesh Pro (Il2CppTMPro): the text and dropdown components the parts name.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -15,5 +15,11 @@ namespace Il2CppTMPro
     {
         static TextMeshProUGUI() => Il2CppClassPointerStore<TextMeshProUGUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TextMeshProUGUI");
         public TextMeshProUGUI(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class TMP_Dropdown : Component
+    {
+        static TMP_Dropdown() => Il2CppClassPointerStore<TMP_Dropdown>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Dropdown");
+        public TMP_Dropdown(IntPtr pointer) : base(pointer) { }
     }
 }
