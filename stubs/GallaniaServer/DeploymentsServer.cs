@@ -1,4 +1,4 @@
-// Stand-in for the Gallania deployments REST API (not a game server orchestrator): a plain in-memory HTTP server
+// Stand-in for the Gallania deployments REST API (a game-server orchestrator is not rebuilt): a plain in-memory HTTP server
 // on this machine's loopback address and a free port. POST v1/deploy, GET v1/status/{id}, DELETE v1/stop/{id}.
 using System;
 using System.Collections.Concurrent;
