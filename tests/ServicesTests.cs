@@ -63,6 +63,10 @@ public class ServicesTests
         Assert.True(completed.Wait(5000));
         Assert.True(continued.Wait(5000));
         Assert.False(op.keepWaiting);
+
+        var lateContinuationRan = false;
+        op.OnCompleted(() => lateContinuationRan = true);
+        Assert.True(lateContinuationRan);
     }
 
     [Fact]

@@ -26,7 +26,13 @@ public abstract class AsyncOperationBase : CustomYieldInstruction
 
     public event Action<AsyncOperationBase> Completed
     {
-        add => m_CompletedCallback += value;
+        add
+        {
+            if (IsCompleted)
+                value?.Invoke(this);
+            else
+                m_CompletedCallback += value;
+        }
         remove => m_CompletedCallback -= value;
     }
 
