@@ -45,6 +45,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         _PrivateImplementationDetails_.NativeFieldInfoPtr__48FA2B2FD7A202D3952D07F8ED3C23196F51A91F4130D0C23DA616CFFF547D2C = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "48FA2B2FD7A202D3952D07F8ED3C23196F51A91F4130D0C23DA616CFFF547D2C");
         _PrivateImplementationDetails_.NativeFieldInfoPtr__9489B9CEC091C9CBB5AA00115D4F1B525D27362E9071AEB563C7C998E8EECF2F = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "9489B9CEC091C9CBB5AA00115D4F1B525D27362E9071AEB563C7C998E8EECF2F");
     }
