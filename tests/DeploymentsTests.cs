@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Threading;
 using System.Threading.Tasks;
 using Gallania.Editor.Api;
 using Gallania.Editor.Api.Models.Requests;
@@ -44,6 +45,23 @@ public class DeploymentsTests
 
         Assert.True(result.IsOk);
         Assert.Equal(DeploymentStatuses.Terminated, result.Data.current_status);
+    }
+
+    [Fact]
+    public async Task CancelledWait_StopsPollingAndSaysSo()
+    {
+        var api = Api();
+        var id = (await api.CreateDeploymentAsync(Request())).Data.request_id;
+        var cancelled = new CancellationToken(true);
+
+        GallaniaHttpResult[] results =
+        [
+            await api.AwaitReadyStatusAsync(id, Poll, cancelled),
+            await api.AwaitTerminatedDeleteStatusAsync(id, Poll, cancelled),
+        ];
+
+        Assert.All(results, r => Assert.Contains("was canceled", r.Error));
+        Assert.Equal("Deploying", (await api.GetDeploymentStatusAsync(id)).Data.current_status);
     }
 
     [Fact]

@@ -68,11 +68,23 @@ namespace Gallania.Editor.Api
         /// <returns>An await-able task returning a result indicating whether the request could be processed, containing response data and HTTP information.</returns>
         public async Task<GallaniaHttpResult<CreateDeploymentResult>> CreateDeploymentAwaitReadyStatusAsync(CreateDeploymentRequest request, TimeSpan pollInterval)
         {
+            return await CreateDeploymentAwaitReadyStatusAsync(request, pollInterval, CancellationToken.None);
+        }
+
+        /// <summary>
+        /// Creates a deployment and waits until the deployment has the status <see cref="DeploymentStatuses.Ready"/>, <see cref="DeploymentStatuses.Error"/> or the "cancellation" token has been cancelled.
+        /// </summary>
+        /// <param name="request">The request data for creating a deployment.</param>
+        /// <param name="pollInterval">The time span to wait before polling again.</param>
+        /// <param name="cancellationToken">Token to stop waiting.</param>
+        /// <returns>An await-able task returning a result indicating whether the request could be processed, containing response data and HTTP information.</returns>
+        public async Task<GallaniaHttpResult<CreateDeploymentResult>> CreateDeploymentAwaitReadyStatusAsync(CreateDeploymentRequest request, TimeSpan pollInterval, CancellationToken cancellationToken)
+        {
             var createResponse = await CreateDeploymentAsync(request);
             if (!createResponse.IsOk)
                 return createResponse;
 
-            var awaitResponse = await AwaitReadyStatusAsync(createResponse.Data.request_id, pollInterval);
+            var awaitResponse = await AwaitReadyStatusAsync(createResponse.Data.request_id, pollInterval, cancellationToken);
 
             createResponse.SetHttpInformation(awaitResponse);
             return createResponse;
@@ -86,7 +98,19 @@ namespace Gallania.Editor.Api
         /// <returns>An await-able task returning a result indicating whether the request could be processed, containing response data and HTTP information.</returns>
         public async Task<GallaniaHttpResult<GetDeploymentStatusResult>> AwaitReadyStatusAsync(string requestId, TimeSpan pollInterval)
         {
-            using var cts = new CancellationTokenSource();
+            return await AwaitReadyStatusAsync(requestId, pollInterval, CancellationToken.None);
+        }
+
+        /// <summary>
+        /// Polls the status of the deployment with the given <see cref="requestId"/> until the deployment has the status <see cref="DeploymentStatuses.Ready"/>, <see cref="DeploymentStatuses.Error"/> or the "cancellation" token has been cancelled.
+        /// </summary>
+        /// <param name="requestId">The unique identifier of the deployment.</param>
+        /// <param name="pollInterval">The time span to wait before polling again.</param>
+        /// <param name="cancellationToken">Token to stop waiting.</param>
+        /// <returns>An await-able task returning a result indicating whether the request could be processed, containing response data and HTTP information.</returns>
+        public async Task<GallaniaHttpResult<GetDeploymentStatusResult>> AwaitReadyStatusAsync(string requestId, TimeSpan pollInterval, CancellationToken cancellationToken)
+        {
+            using var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
 
             while (cts.Token.IsCancellationRequested == false)
             {
@@ -115,7 +139,19 @@ namespace Gallania.Editor.Api
         /// <returns>An await-able task returning a result indicating whether the request could be processed, containing response data and HTTP information.</returns>
         public async Task<GallaniaHttpResult<StopActiveDeploymentResult>> AwaitTerminatedDeleteStatusAsync(string requestId, TimeSpan pollInterval)
         {
-            using var cts = new CancellationTokenSource();
+            return await AwaitTerminatedDeleteStatusAsync(requestId, pollInterval, CancellationToken.None);
+        }
+
+        /// <summary>
+        /// Deletes a deployment and waits until the deployment has the status <see cref="DeploymentStatuses.Terminated"/>, <see cref="DeploymentStatuses.Error"/> or the "cancellation" token has been cancelled.
+        /// </summary>
+        /// <param name="requestId">The unique identifier of the deployment.</param>
+        /// <param name="pollInterval">The time span to wait before polling again.</param>
+        /// <param name="cancellationToken">Token to stop waiting.</param>
+        /// <returns>An await-able task returning a result indicating whether the request could be processed, containing response data and HTTP information.</returns>
+        public async Task<GallaniaHttpResult<StopActiveDeploymentResult>> AwaitTerminatedDeleteStatusAsync(string requestId, TimeSpan pollInterval, CancellationToken cancellationToken)
+        {
+            using var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
             while (cts.Token.IsCancellationRequested == false)
             {
                 var stopResponse = await StopActiveDeploymentAsync(requestId);
