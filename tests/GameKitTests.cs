@@ -54,6 +54,20 @@ public class GameKitTests
     }
 
     [Fact]
+    public void InstanceRetrieveByPrefabHandsOutThePooledObjectsComponent()
+    {
+        var pooler = StartedPooler();
+        var prefab = new GameObject("Bullet");
+        var pool = pooler.CreatePool(prefab);
+        var instance = pool.AvailableObjects[0];
+        var projectile = Native<Projectile>();
+        instance.components.Add(projectile);
+
+        Assert.Same(projectile, pooler.RetrieveInternal<Projectile>(prefab));
+        Assert.Equal(new[] { instance }, pool.ActiveObjects);
+    }
+
+    [Fact]
     public void PoolMissesThrowForUnknownPrefabsAndGiveFreshObjectsOnceOut()
     {
         var pooler = StartedPooler();

@@ -196,7 +196,12 @@ namespace GameKit.Utilities.ObjectPooling
 
         public T RetrieveInternal<T>(GameObject prefab)
         {
-            return RetrieveInternal(prefab).GetComponent<T>();
+            GameObject result = null;
+            if (_poolPrefabs.TryGetValue(prefab, out var pool) && pool.AvailableObjects.Count > 0)
+                result = RetrieveInternal(pool.AvailableObjects[0]);
+            if (result is null) result = RetrieveInternal(prefab);
+            if (result is null) result = Instantiate(prefab);
+            return result.GetComponent<T>();
         }
 
         #endregion
