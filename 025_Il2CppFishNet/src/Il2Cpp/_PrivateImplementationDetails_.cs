@@ -50,7 +50,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2040")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2040)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -63,7 +63,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2587")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2587)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
