@@ -9,7 +9,7 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 {
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 557)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=557")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -21,7 +21,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1253)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1253")]
     public struct ValueTypeNPrivateSealed1
     {

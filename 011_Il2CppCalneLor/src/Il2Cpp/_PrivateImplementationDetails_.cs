@@ -46,11 +46,12 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("CalneLor.EasyFeedback.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr__0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE");
         NativeFieldInfoPtr__054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884");
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 3747)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3747")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -60,7 +61,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2799)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2799")]
     public struct ValueTypeNPrivateSealed0
     {

@@ -9,7 +9,7 @@ namespace Il2Cpp;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 84)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=84")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -20,7 +20,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 186)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=186")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -35,6 +35,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr =
             IL2CPP.GetIl2CppClass("Norsaza.AtmosphericHeightFog.Runtime.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66 =
             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66");
         NativeFieldInfoPtr_BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B =

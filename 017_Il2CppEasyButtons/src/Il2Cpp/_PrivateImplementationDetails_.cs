@@ -10,6 +10,7 @@ namespace Il2Cpp
         static _PrivateImplementationDetails_()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("EasyButtons.dll", "", "<PrivateImplementationDetails>");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr);
             Il2Cpp._PrivateImplementationDetails_.NativeFieldInfoPtr__746AE916A965DD296F82BE1A43D4D6FAB4BCA6B5879B1642F83EB324783FD323 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "746AE916A965DD296F82BE1A43D4D6FAB4BCA6B5879B1642F83EB324783FD323");
             Il2Cpp._PrivateImplementationDetails_.NativeFieldInfoPtr_CCC7294A65DB5C499858720037CEB11D53516A2DC59EEA5A5CC827D347C5B0B4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp._PrivateImplementationDetails_>.NativeClassPtr, "CCC7294A65DB5C499858720037CEB11D53516A2DC59EEA5A5CC827D347C5B0B4");
         }
@@ -39,7 +40,7 @@ namespace Il2Cpp
             }
         }
 
-        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 32)]
         [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=32")]
         public struct StaticArrayInitTypeSize32
         {
@@ -49,7 +50,7 @@ namespace Il2Cpp
             }
         }
         
-        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 65)]
         [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=65")]
         public struct StaticArrayInitTypeSize65
         {

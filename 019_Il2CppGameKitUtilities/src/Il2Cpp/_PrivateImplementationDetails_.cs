@@ -9,7 +9,7 @@ namespace Il2Cpp;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 2455)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2455")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -19,7 +19,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 3299)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3299")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -56,6 +56,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameKit.Utilities.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr__9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D");
 		NativeFieldInfoPtr_D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178");
 	}

@@ -17,6 +17,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr =
             Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("FishNet.Demos.dll", "", "<PrivateImplementationDetails>");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr__1787036B9FCCDDBA2E20AEC581E2A10546FF260B9F5D079BB482C4936E6987AA =
             Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr,
                 "1787036B9FCCDDBA2E20AEC581E2A10546FF260B9F5D079BB482C4936E6987AA");
