@@ -1,6 +1,6 @@
 // Stand-in for the engine's IL2CPP proxies (UnityEngine.*): plain proxies bound by name to the host.
 // Only the constructors and members the project calls. Types are partial so each part's needs sit in their own file.
-// UnityEngine.Mesh is the project's own class (006_UnityEngine) and is not declared here.
+// UnityEngine.Mesh is the project's own class (src/UnityEngine/Mesh.cs) and is not declared here.
 using System;
 using Il2CppInterop.Runtime;
 
