@@ -22,22 +22,22 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
     }
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("__0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE")]
-    public unsafe static ValueTypeNPrivateSealed1 _0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE
+    public unsafe static StaticArrayInitTypeSize3747 _0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE
     {
         get
         {
-            ValueTypeNPrivateSealed1 ret;
+            StaticArrayInitTypeSize3747 ret;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0519EDE8D1A5A777358BE8D97E5F8F3CC156B52CAA626057BE1E433691FC96FE, &ret);
             return ret;
         }
     }
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("__054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884")]
-    public unsafe static ValueTypeNPrivateSealed0 _054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884
+    public unsafe static StaticArrayInitTypeSize2799 _054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884
     {
         get
         {
-            ValueTypeNPrivateSealed0 ret;
+            StaticArrayInitTypeSize2799 ret;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__054264E90105BEC38A0B277E42C94EEC086040493426024FFC0EAF2330E11884, &ret);
             return ret;
         }
@@ -53,21 +53,21 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 
     [StructLayout(LayoutKind.Explicit, Size = 3747)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3747")]
-    public struct ValueTypeNPrivateSealed1
+    public struct StaticArrayInitTypeSize3747
     {
-        static ValueTypeNPrivateSealed1()
+        static StaticArrayInitTypeSize3747()
         {
-            Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=3747");
+            Il2CppClassPointerStore<StaticArrayInitTypeSize3747>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=3747");
         }
     }
 
     [StructLayout(LayoutKind.Explicit, Size = 2799)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2799")]
-    public struct ValueTypeNPrivateSealed0
+    public struct StaticArrayInitTypeSize2799
     {
-        static ValueTypeNPrivateSealed0()
+        static StaticArrayInitTypeSize2799()
         {
-            Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2799");
+            Il2CppClassPointerStore<StaticArrayInitTypeSize2799>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2799");
         }
     }
 }

@@ -30,21 +30,21 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
     }
 
-    public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 _1787036B9FCCDDBA2E20AEC581E2A10546FF260B9F5D079BB482C4936E6987AA
+    public static unsafe _PrivateImplementationDetails_.StaticArrayInitTypeSize2040 _1787036B9FCCDDBA2E20AEC581E2A10546FF260B9F5D079BB482C4936E6987AA
     {
         get
         {
-            _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 result;
+            _PrivateImplementationDetails_.StaticArrayInitTypeSize2040 result;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__1787036B9FCCDDBA2E20AEC581E2A10546FF260B9F5D079BB482C4936E6987AA, (void*)(&result));
             return result;
         }
     }
 
-    public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 _627BE008EFC5171E3AED2E2F2618DC379A85120AC78743625EA95C2548BF87C8
+    public static unsafe _PrivateImplementationDetails_.StaticArrayInitTypeSize2587 _627BE008EFC5171E3AED2E2F2618DC379A85120AC78743625EA95C2548BF87C8
     {
         get
         {
-            _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 result;
+            _PrivateImplementationDetails_.StaticArrayInitTypeSize2587 result;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__627BE008EFC5171E3AED2E2F2618DC379A85120AC78743625EA95C2548BF87C8, (void*)(&result));
             return result;
         }
@@ -52,11 +52,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2040")]
     [StructLayout(LayoutKind.Explicit, Size = 2040)]
-    public struct ValueTypeNPrivateSealed0
+    public struct StaticArrayInitTypeSize2040
     {
-        static ValueTypeNPrivateSealed0()
+        static StaticArrayInitTypeSize2040()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed0>.NativeClassPtr =
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.StaticArrayInitTypeSize2040>.NativeClassPtr =
                 Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr,
                     "__StaticArrayInitTypeSize=2040");
@@ -65,11 +65,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2587")]
     [StructLayout(LayoutKind.Explicit, Size = 2587)]
-    public struct ValueTypeNPrivateSealed1
+    public struct StaticArrayInitTypeSize2587
     {
-        static ValueTypeNPrivateSealed1()
+        static StaticArrayInitTypeSize2587()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr =
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.StaticArrayInitTypeSize2587>.NativeClassPtr =
                 Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr,
                     "__StaticArrayInitTypeSize=2587");

@@ -11,21 +11,21 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
 	[StructLayout(LayoutKind.Explicit, Size = 2455)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2455")]
-	public struct ValueTypeNPrivateSealed0
+	public struct StaticArrayInitTypeSize2455
 	{
-		static ValueTypeNPrivateSealed0()
+		static StaticArrayInitTypeSize2455()
 		{
-			Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2455");
+			Il2CppClassPointerStore<StaticArrayInitTypeSize2455>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2455");
 		}
 	}
 
 	[StructLayout(LayoutKind.Explicit, Size = 3299)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3299")]
-	public struct ValueTypeNPrivateSealed1
+	public struct StaticArrayInitTypeSize3299
 	{
-		static ValueTypeNPrivateSealed1()
+		static StaticArrayInitTypeSize3299()
 		{
-			Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=3299");
+			Il2CppClassPointerStore<StaticArrayInitTypeSize3299>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=3299");
 		}
 	}
 
@@ -33,21 +33,21 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178;
 
-	public unsafe static ValueTypeNPrivateSealed0 _9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D
+	public unsafe static StaticArrayInitTypeSize2455 _9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D
 	{
 		get
 		{
-			ValueTypeNPrivateSealed0 result = default(ValueTypeNPrivateSealed0);
+			StaticArrayInitTypeSize2455 result = default(StaticArrayInitTypeSize2455);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__9C3B4C1E24AF4B1F2E08C99B5C1940347DC11CD30340EB250BCF60BA9FCCFA2D, (void*)(&result));
 			return result;
 		}
 	}
 
-	public unsafe static ValueTypeNPrivateSealed1 D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178
+	public unsafe static StaticArrayInitTypeSize3299 D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178
 	{
 		get
 		{
-			ValueTypeNPrivateSealed1 result = default(ValueTypeNPrivateSealed1);
+			StaticArrayInitTypeSize3299 result = default(StaticArrayInitTypeSize3299);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_D7C5C29461EB5CDF21AEBE39BFC28B10EB63A01982AC4188F462FC6CC2A36178, (void*)(&result));
 			return result;
 		}

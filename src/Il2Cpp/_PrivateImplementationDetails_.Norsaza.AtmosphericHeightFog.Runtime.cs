@@ -11,22 +11,22 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
     [StructLayout(LayoutKind.Explicit, Size = 84)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=84")]
-    public struct ValueTypeNPrivateSealed0
+    public struct StaticArrayInitTypeSize84
     {
-        static ValueTypeNPrivateSealed0()
+        static StaticArrayInitTypeSize84()
         {
-            Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr =
+            Il2CppClassPointerStore<StaticArrayInitTypeSize84>.NativeClassPtr =
                 IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=84");
         }
     }
 
     [StructLayout(LayoutKind.Explicit, Size = 186)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=186")]
-    public struct ValueTypeNPrivateSealed1
+    public struct StaticArrayInitTypeSize186
     {
-        static ValueTypeNPrivateSealed1()
+        static StaticArrayInitTypeSize186()
         {
-            Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr =
+            Il2CppClassPointerStore<StaticArrayInitTypeSize186>.NativeClassPtr =
                 IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=186");
         }
     }
@@ -48,11 +48,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     private static readonly IntPtr NativeFieldInfoPtr_BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66;
 
-    public unsafe static ValueTypeNPrivateSealed1 BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66
+    public unsafe static StaticArrayInitTypeSize186 BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66
     {
         get
         {
-            ValueTypeNPrivateSealed1 value;
+            StaticArrayInitTypeSize186 value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BB74276C452FEB938ECE46D446B33E32C43E9396B36772B388DA750827401F66, &value);
             return value;
         }
@@ -60,11 +60,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     private static readonly IntPtr NativeFieldInfoPtr_BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B;
 
-    public unsafe static ValueTypeNPrivateSealed0 BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B
+    public unsafe static StaticArrayInitTypeSize84 BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B
     {
         get
         {
-            ValueTypeNPrivateSealed0 value;
+            StaticArrayInitTypeSize84 value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BFE40EE27502FD8580F124921D4810E04874A40036A861B6D9FA183CA66D3C4B, &value);
             return value;
         }

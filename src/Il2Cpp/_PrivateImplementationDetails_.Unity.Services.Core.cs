@@ -11,24 +11,24 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 {
     [StructLayout(LayoutKind.Explicit, Size = 557)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=557")]
-    public struct ValueTypeNPrivateSealed0
+    public struct StaticArrayInitTypeSize557
     {
-        static ValueTypeNPrivateSealed0()
+        static StaticArrayInitTypeSize557()
         {
             // Resolves the nested type through the outer class pointer, so that pointer must
             // already be set.
-            Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=557");
+            Il2CppClassPointerStore<StaticArrayInitTypeSize557>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=557");
         }
     }
     
     [StructLayout(LayoutKind.Explicit, Size = 1253)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1253")]
-    public struct ValueTypeNPrivateSealed1
+    public struct StaticArrayInitTypeSize1253
     {
-        static ValueTypeNPrivateSealed1()
+        static StaticArrayInitTypeSize1253()
         {
             // Same lookup as the first block type, keyed by its own nested type name.
-            Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1253");
+            Il2CppClassPointerStore<StaticArrayInitTypeSize1253>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1253");
         }
     }
     
@@ -57,11 +57,11 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
     {
     }
     
-    public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 _48FA2B2FD7A202D3952D07F8ED3C23196F51A91F4130D0C23DA616CFFF547D2C
+    public static unsafe _PrivateImplementationDetails_.StaticArrayInitTypeSize557 _48FA2B2FD7A202D3952D07F8ED3C23196F51A91F4130D0C23DA616CFFF547D2C
     {
         get
         {
-            _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 value;
+            _PrivateImplementationDetails_.StaticArrayInitTypeSize557 value;
             // Copies the field's current native value into the local on every access, with no
             // caching, so repeated reads see native changes.
             IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__48FA2B2FD7A202D3952D07F8ED3C23196F51A91F4130D0C23DA616CFFF547D2C, (void*) (&value));
@@ -69,11 +69,11 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
         }
     }
     
-    public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 _9489B9CEC091C9CBB5AA00115D4F1B525D27362E9071AEB563C7C998E8EECF2F
+    public static unsafe _PrivateImplementationDetails_.StaticArrayInitTypeSize1253 _9489B9CEC091C9CBB5AA00115D4F1B525D27362E9071AEB563C7C998E8EECF2F
     {
         get
         {
-            _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 value;
+            _PrivateImplementationDetails_.StaticArrayInitTypeSize1253 value;
             IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__9489B9CEC091C9CBB5AA00115D4F1B525D27362E9071AEB563C7C998E8EECF2F, (void*) (&value));
             return value;
         }
