@@ -26,16 +26,18 @@ public static partial class Program
 {
     internal static unsafe void RunFishNet()
     {
-        // Hash grid: the server spawns the static prefab on a 20 x 20 grid, in the spawner's scene.
+        // Hash grid: the server spawns the static prefab on a 20 x 20 grid, then the moving prefab, in the spawner's scene.
         var manager = new NetworkManager();
         var grid = new GameObject { scene = new Scene { handle = 3 } }.AddComponent<GridSpawner>();
         grid._staticPrefab = new NetworkObject();
+        grid._movingPrefab = new NetworkObject();
+        grid._movingCount = 5;
         grid._spacing = 2;
         grid.NetworkManager = manager;
         grid.Awake();
         grid.OnStartServer();
         var spawned = manager.Spawned;
-        Report("hash grid", $"{spawned.Count} spawned in {spawned[0].Scene}, from {spawned[0].Object.Position} to {spawned[^1].Object.Position}, all of the prefab: {spawned.All(s => s.Object.Prefab == grid._staticPrefab)}");
+        Report("hash grid", $"{spawned.Count} spawned in {spawned[0].Scene}, from {spawned[0].Object.Position} to {spawned[399].Object.Position}, all of the static prefab: {spawned.Take(400).All(s => s.Object.Prefab == grid._staticPrefab)}, then {spawned.Skip(400).Count(s => s.Object.Prefab == grid._movingPrefab)} of the moving prefab at {spawned[^1].Object.Position}");
 
         // Custom sync object: the owner presses Space; the child client node takes the new name.
         var player = new GameObject();

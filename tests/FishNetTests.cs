@@ -39,6 +39,22 @@ public class FishNetTests
         Assert.Equal((-15f, 0f, 9f), (p.x, p.y, p.z));
     }
 
+    [Fact]
+    public void GridSpawnerAlsoSpawnsItsMovingCountOfTheMovingPrefabInItsScene()
+    {
+        var manager = new NetworkManager();
+        var spawner = new GameObject { scene = new Scene { handle = 7 } }.AddComponent<GridSpawner>();
+        spawner._staticPrefab = new NetworkObject();
+        spawner._movingPrefab = new NetworkObject();
+        spawner._movingCount = 3;
+        spawner.NetworkManager = manager;
+        spawner.OnStartServer();
+
+        Assert.Equal(403, manager.Spawned.Count);
+        Assert.All(manager.Spawned.Skip(400), s => Assert.Same(spawner._movingPrefab, s.Object.Prefab));
+        Assert.All(manager.Spawned.Skip(400), s => Assert.Equal(7, s.Scene.handle));
+    }
+
     static (StructSyncBehaviour Sync, ClientNode Node) SyncWithChildNode()
     {
         var player = new GameObject();

@@ -49,6 +49,11 @@ namespace UnityEngine
         public CharacterController(IntPtr pointer) : base(pointer) { }
     }
 
+    public partial struct Vector3
+    {
+        public static Vector3 zero => new(0f, 0f, 0f);
+    }
+
     public partial struct Quaternion
     {
         public static Quaternion identity => new(0f, 0f, 0f, 1f);

@@ -35,6 +35,11 @@ namespace Il2CppFishNet.Demo.HashGrid
                     Spawn(networkObject, null, gameObject.scene);
                 }
             }
+            for (i = 0; i < _movingCount; i++)
+            {
+                networkObject = NetworkManager.GetPooledInstantiated(_movingPrefab, Vector3.zero, Quaternion.identity, asServer: true);
+                Spawn(networkObject, null, gameObject.scene);
+            }
         }
     }
 }
